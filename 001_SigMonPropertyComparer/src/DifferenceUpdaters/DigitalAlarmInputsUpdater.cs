@@ -1,0 +1,30 @@
+#region Usings
+
+using System;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using com.telririo.datamodel.ger.controller;
+using SigMonPropertyComparer.DifferenceUpdaters.BaseUpdaters;
+
+#endregion
+
+namespace SigMonPropertyComparer.DifferenceUpdaters
+{
+    sealed class DigitalAlarmInputsUpdater : ListValuesDifferenceUpdater<DigInp>
+    {
+        protected override Dictionary<Expression<Func<DigInp, object>>, object> PropertiesToDefaultValuesMapping
+        {
+            get
+            {
+                // Unlike the analog inputs, Type defaults to Failure here, not to the enum's zero
+                // value.
+                return new Dictionary<Expression<Func<DigInp, object>>, object>
+                       {
+                           { digInp => digInp.AlarmType, Alarmtype.NotSet },
+                           { digInp => digInp.Type, LogLevel.Failure },
+                           { digInp => digInp.PartInt, PartIntAssignment.NotSet }
+                       };
+            }
+        }
+    }
+}

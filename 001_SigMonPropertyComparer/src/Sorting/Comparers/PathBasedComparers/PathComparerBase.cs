@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+
+namespace SigMonPropertyComparer.Sorting.Comparers.PathBasedComparers
+{
+    /// <summary>
+    /// This class represents the base class for every path based comparer. For more comparers please inherit from this class.
+    /// </summary>
+    internal abstract class PathComparerBase : IComparer<string>
+    {
+        protected abstract string GetXPathBetweenFirstAndSecondNumber(string xPath);
+        /// <summary>
+        /// Ordinal comparison, so uppercase letters sort before lowercase.
+        /// </summary>
+        public int Compare(string firstXpath, string secondXpath)
+        {
+            var firstPathPart = GetXPathBetweenFirstAndSecondNumber(firstXpath);
+            var secondPathPart = GetXPathBetweenFirstAndSecondNumber(secondXpath);
+
+            if (firstPathPart != null && secondPathPart != null)
+            {
+                return String.Compare(firstPathPart, secondPathPart, StringComparison.Ordinal);
+            }
+
+            // If either part is null the paths count as equal on this key, and later keys decide.
+            return 0;
+        }
+    }
+}
