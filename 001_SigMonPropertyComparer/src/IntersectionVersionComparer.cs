@@ -306,7 +306,7 @@ namespace SigMonPropertyComparer
 
         private void AddDifferencesForSiMonRelevance(SigMonPropertyDifference sigMonPropertyDifference, ReportResult reportResult, string propertyToClusterFor)
         {
-            if (Attribute.GetCustomAttribute(sigMonPropertyDifference.PropertyInfo, typeof(SiMonRelevanceTypeAttribute)) != SiMonRelevanceTypeAttribute.None)
+            if (Attribute.GetCustomAttribute(sigMonPropertyDifference.PropertyInfo, typeof(SiMonRelevanceTypeAttribute)) != null)
             {
                 reportResult.Differences.Add(sigMonPropertyDifference);
                 return;
@@ -416,17 +416,17 @@ namespace SigMonPropertyComparer
             IControllerDescription controllerDescription;
             switch (controllerTypeSiMon)
             {
-                case IntersectionControllerTypeSiMon.LEDStandard:
-                    controllerDescription = new ControllerDescription(IntersectionControllerTypeSiMon.LEDStandard, Resources.CTStandardDecentralPlusLed);
+                case IntersectionControllerTypeSiMon.CT_Standard_Decentral_Plus_Led_16:
+                    controllerDescription = new ControllerDescription(IntersectionControllerTypeSiMon.CT_Standard_Decentral_Plus_Led_16, Resources.CTStandardDecentralPlusLed);
                     break;
-                case IntersectionControllerTypeSiMon.LEDStandardExtended:
-                    controllerDescription = new ControllerDescription(IntersectionControllerTypeSiMon.LEDStandardExtended, Resources.CTExtendedDecentralPlusLed);
+                case IntersectionControllerTypeSiMon.CT_Extended_Decentral_Plus_Led_144:
+                    controllerDescription = new ControllerDescription(IntersectionControllerTypeSiMon.CT_Extended_Decentral_Plus_Led_144, Resources.CTExtendedDecentralPlusLed);
                     break;
-                case IntersectionControllerTypeSiMon.Stad10Volt:
-                    controllerDescription = new ControllerDescription(IntersectionControllerTypeSiMon.Stad10Volt, Resources.CTStandardDecentralPlus10V);
+                case IntersectionControllerTypeSiMon.CT_Standard_Decentral_Plus_10V_16400:
+                    controllerDescription = new ControllerDescription(IntersectionControllerTypeSiMon.CT_Standard_Decentral_Plus_10V_16400, Resources.CTStandardDecentralPlus10V);
                     break;
-                case IntersectionControllerTypeSiMon.Stad10Volt_Extended:
-                    controllerDescription = new ControllerDescription(IntersectionControllerTypeSiMon.Stad10Volt_Extended, Resources.CTExtendedDecentralPlus10V);
+                case IntersectionControllerTypeSiMon.CT_Extended_Decentral_Plus_10V_16528:
+                    controllerDescription = new ControllerDescription(IntersectionControllerTypeSiMon.CT_Extended_Decentral_Plus_10V_16528, Resources.CTExtendedDecentralPlus10V);
                     break;
                 // Controller types not listed above are reported like a missing one.
                 default:

@@ -1,4 +1,3 @@
-using DevExpress.XtraReports.UI;
 using SigMonPropertyComparer.Properties;
 
 namespace SigMonPropertyComparer

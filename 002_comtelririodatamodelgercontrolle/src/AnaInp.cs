@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml;
-using Telririo.Framework.Resources;
 
 
 namespace com.telririo.datamodel.ger.controller

@@ -2,10 +2,6 @@ namespace com.telririo.datamodel.ger.controller
 {
     using System.Xml.Serialization;
     using System.Xml;
-    using Telririo.Framework.Runtime.Basedata.OBJECTMODEL.HelperClasses;
-    using Telririo.Framework.Business.OBJECTMODEL;
-    using Telririo.Framework.Runtime.Classes;
-    using com.telririo.datamodel.si.common;
 
 #region Data Class: alternativeSetting
 /// <summary>

@@ -6,8 +6,6 @@ namespace com.telririo.datamodel.ger.controller
     using System.ComponentModel;
     using System.Xml;                                       // needed for DataModel validation and comparison
     using System.Xml.Serialization;	   
-    using Adaptive.Shared.DataAccess.Serializer.Attributes; // needed for DataModel validation and comparison
-    using Adaptive.Shared.DataAccess.Base;                  // needed for DataModel validation and comparison
     using COMS = System.Collections.ObjectModel;
 
     [Serializable()]

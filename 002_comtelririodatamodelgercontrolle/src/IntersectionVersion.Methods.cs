@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Globalization;
 using System.Xml.Serialization;
-using Siemens.SmuV10.Base;
 
 namespace com.telririo.datamodel.ger.controller
 {

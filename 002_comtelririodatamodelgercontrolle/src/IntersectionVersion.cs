@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.ComponentModel;
 using System.Xml;
-using Siemens.SmuV10.Base;
 using System.Threading;
 
 

@@ -10,7 +10,7 @@ namespace com.telririo.datamodel.ger.controller
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, Namespace="http://telririo.com/datamodel/ger/controller")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://telririo.com/datamodel/ger/controller", IsNullable=true)]
     [System.SerializableAttribute()]
-    public class LsLsInputs : System.ICloneable
+    public class LsLsInputs : ICloneable
     {
         /// <summary>
     /// 'int' (.NET) in 'byte' (XSD).

@@ -11,7 +11,7 @@ namespace com.telririo.datamodel.ger.controller
   [XmlRootAttribute(Namespace="http://telririo.com/datamodel/ger/controller", IsNullable=true)]
   [SiMonRelevanceTypeAttribute("SiMonRelevance.No", SiMonRelevanceType.SiMonPosition_4)]
   [System.SerializableAttribute()]
-  public class OverlapElement : CoreObject, System.ICloneable
+  public class OverlapElement : CoreObject, ICloneable
   {
     private ObjectReference _clearingSg;
     

@@ -11,7 +11,7 @@ namespace com.telririo.datamodel.ger.controller
   [XmlRootAttribute(Namespace="http://telririo.com/datamodel/ger/controller", IsNullable=true)]
   [SiMonRelevanceTypeAttribute("SiMonRelevance.No", SiMonRelevanceType.SiMonPosition_4)]
   [System.SerializableAttribute()]
-  public class Overlaplist : BaseObject, System.ICloneable
+  public class Overlaplist : BaseObject, ICloneable
   {
     /// <summary>
     /// 'int' (.NET) in 'ushort' (XSD).

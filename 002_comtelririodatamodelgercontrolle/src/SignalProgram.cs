@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using com.telririo.datamodel.common.CommonAttributeTypes;
 
 namespace com.telririo.datamodel.ger.controller
 {

@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using com.telririo.datamodel.common.CommonAttributeTypes;
-using com.telririo.basefw.DataManagement.Serializer;
 
 namespace com.telririo.datamodel.ger.controller
 {

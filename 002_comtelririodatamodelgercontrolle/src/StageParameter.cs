@@ -1,9 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Telririo.Framework.V4.AttributesCSharp;
-using Telririo.Framework.V5.Attributes;
-using Telririo.Framework.V5.Attributes.Relevance;
-using Telririo.Framework.V5.Attributes.Relevance.Implementation;
 
 namespace com.telririo.datamodel.ger.controller
 {

@@ -9,7 +9,7 @@ namespace com.telririo.datamodel.ger.controller
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, Namespace="http://telririo.com/datamodel/ger/controller")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://telririo.com/datamodel/ger/controller", IsNullable=true)]
     [System.SerializableAttribute()]
-    public class TrafficActuationControlDeploymentType : System.ICloneable
+    public class TrafficActuationControlDeploymentType : ICloneable
     {
         private ControlMethodType _int = ControlMethodType.SLC_20;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using com.telririo.datamodel.ger.controller;
 using SigMonPropertyComparer.DifferenceUpdaters.PrimaryLampMonitoring;
-using SigMonPropertyComparer.Helpers.CompareStrategy;
 
 #endregion
 

@@ -23,9 +23,9 @@ namespace SigMonPropertyComparer.DifferenceUpdaters
                 // does not equal a boxed ushort 2500. A new dictionary is built on each get.
                 return new Dictionary<Expression<Func<AnaInp, object>>, object>
                        {
-                           { anaInp => anaInp.AlarmType, Alarmtype.NotSet },
+                           { anaInp => anaInp.AlarmType, Alarmtype.NO_ALARM_0 },
                            { anaInp => anaInp.Type, default(LogLevel) },
-                           { anaInp => anaInp.PartInt, PartIntAssignment.NotSet },
+                           { anaInp => anaInp.PartInt, PartIntAssignment.NOT_EXISTING_255 },
                            { anaInp => anaInp.Threshold, (ushort)2500 },
                            { anaInp => anaInp.Hysteresis, (ushort)1000 }
                        };

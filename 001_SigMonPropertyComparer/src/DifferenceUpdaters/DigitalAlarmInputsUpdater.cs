@@ -20,9 +20,9 @@ namespace SigMonPropertyComparer.DifferenceUpdaters
                 // value.
                 return new Dictionary<Expression<Func<DigInp, object>>, object>
                        {
-                           { digInp => digInp.AlarmType, Alarmtype.NotSet },
-                           { digInp => digInp.Type, LogLevel.Failure },
-                           { digInp => digInp.PartInt, PartIntAssignment.NotSet }
+                           { digInp => digInp.AlarmType, Alarmtype.NO_ALARM_0 },
+                           { digInp => digInp.Type, LogLevel.HIGH_Active_1 },
+                           { digInp => digInp.PartInt, PartIntAssignment.NOT_EXISTING_255 }
                        };
             }
         }

@@ -89,10 +89,10 @@ namespace SigMonPropertyComparer.DifferenceUpdaters
                         new SigMonPropertyDifference
                         {
                             Property1 =
-                                new TotalCurrentChannel { FailureOneLamp = Active.Inactive },
+                                new TotalCurrentChannel { FailureOneLamp = Active.NOT_ACTIVE_0 },
 
                             Property2 =
-                                new TotalCurrentChannel { FailureOneLamp = Active.Active },
+                                new TotalCurrentChannel { FailureOneLamp = Active.ACTIVE_1 },
 
                             PropertyInfo =
                                 typeof(TotalCurrentChannel).GetProperty("FailureOneLamp"),
@@ -110,7 +110,7 @@ namespace SigMonPropertyComparer.DifferenceUpdaters
                         {
                             Property1 =
                                 new TotalCurrentChannel
-                                { FailureLastLamp = Alarmtype.NotSet },
+                                { FailureLastLamp = Alarmtype.NO_ALARM_0 },
 
                             Property2 =
                                 new TotalCurrentChannel
@@ -143,10 +143,10 @@ namespace SigMonPropertyComparer.DifferenceUpdaters
                         new SigMonPropertyDifference
                         {
                             Property1 =
-                                new TotalCurrentChannel { FailureOneLamp = Active.Active },
+                                new TotalCurrentChannel { FailureOneLamp = Active.ACTIVE_1 },
 
                             Property2 =
-                                new TotalCurrentChannel { FailureOneLamp = Active.Inactive },
+                                new TotalCurrentChannel { FailureOneLamp = Active.NOT_ACTIVE_0 },
 
                             PropertyInfo =
                                 typeof(TotalCurrentChannel).GetProperty("FailureOneLamp"),
@@ -166,7 +166,7 @@ namespace SigMonPropertyComparer.DifferenceUpdaters
 
                             Property2 =
                                 new TotalCurrentChannel
-                                { FailureLastLamp = Alarmtype.NotSet },
+                                { FailureLastLamp = Alarmtype.NO_ALARM_0 },
 
                             PropertyInfo =
                                 typeof(TotalCurrentChannel).GetProperty("FailureLastLamp"),
@@ -183,12 +183,12 @@ namespace SigMonPropertyComparer.DifferenceUpdaters
         /// </summary>
         private static bool IsLampFailureActive(TotalCurrentChannel totalChannel)
         {
-            return totalChannel.FailureOneLamp == Active.Active;
+            return totalChannel.FailureOneLamp == Active.ACTIVE_1;
         }
 
         private static bool IsAlarmTypeSet(TotalCurrentChannel totalChannel)
         {
-            return totalChannel != null && totalChannel.FailureLastLamp != Alarmtype.NotSet;
+            return totalChannel != null && totalChannel.FailureLastLamp != Alarmtype.NO_ALARM_0;
         }
     }
 }

@@ -55,14 +55,14 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.PrimaryLampMonitoring
             // as default and is dropped.
             List<(int SignalGroupNumber, string ColorType, LampmonitoringPrimary PrimaryValue, LampmonitoringRedLampDeactivation Deactivation)> changedNodes =
                 tuplesOfColorAndDifference
-                .Select(diff => (diff.SignalGroupNumber, diff.ColorType, GetPrimaryValue(diff.Difference.Property1), GetDeactivationValue(diff.Difference.Property1)))
+                .Select(diff => (diff.SignalGroupNumber, diff.ColorType, PrimaryValue: GetPrimaryValue(diff.Difference.Property1), Deactivation: GetDeactivationValue(diff.Difference.Property1)))
                 .Where(diff => !IsDefault(diff.PrimaryValue, diff.Deactivation))
                 .ToList();
 
             // Same as above, taken from Property2.
             List<(int SignalGroupNumber, string ColorType, LampmonitoringPrimary PrimaryValue, LampmonitoringRedLampDeactivation Deactivation)> defaultNodes =
                 tuplesOfColorAndDifference
-                .Select(diff => (diff.SignalGroupNumber, diff.ColorType, GetPrimaryValue(diff.Difference.Property2), GetDeactivationValue(diff.Difference.Property2)))
+                .Select(diff => (diff.SignalGroupNumber, diff.ColorType, PrimaryValue: GetPrimaryValue(diff.Difference.Property2), Deactivation: GetDeactivationValue(diff.Difference.Property2)))
                 .Where(diff => !IsDefault(diff.PrimaryValue, diff.Deactivation))
                 .ToList();
 
