@@ -188,7 +188,7 @@ namespace sXSigMonCompare
         /// <returns>ermittelter Wert aus Registry</returns>
         public static string GetCoreRegistryValue(string key, string defaultValue)
         {
-            string result = string.Empty;
+            string result = defaultValue;
             try
             {
                 // The key is opened read-only (writable: false).
