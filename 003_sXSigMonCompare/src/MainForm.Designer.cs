@@ -15,7 +15,6 @@ partial class MainForm
 
     private void InitializeComponent()
     {
-        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
         this.lblOriginal = new System.Windows.Forms.Label();
         this.txtOriginal = new System.Windows.Forms.TextBox();
         this.btnBrowseOriginal = new System.Windows.Forms.Button();
@@ -33,7 +32,6 @@ partial class MainForm
         this.lblOriginal.Location = new System.Drawing.Point(12, 15);
         this.lblOriginal.Name = "lblOriginal";
         this.lblOriginal.Size = new System.Drawing.Size(130, 20);
-        resources.ApplyResources(this.lblOriginal, "lblOriginal");
         // 
         // txtOriginal
         // 
@@ -48,7 +46,6 @@ partial class MainForm
         this.btnBrowseOriginal.Location = new System.Drawing.Point(680, 10);
         this.btnBrowseOriginal.Name = "btnBrowseOriginal";
         this.btnBrowseOriginal.Size = new System.Drawing.Size(92, 26);
-        resources.ApplyResources(this.btnBrowseOriginal, "btnBrowseOriginal");
         this.btnBrowseOriginal.Click += new System.EventHandler(this.btnBrowseOriginal_Click);
         // 
         // lblChanged
@@ -56,7 +53,6 @@ partial class MainForm
         this.lblChanged.Location = new System.Drawing.Point(12, 47);
         this.lblChanged.Name = "lblChanged";
         this.lblChanged.Size = new System.Drawing.Size(130, 20);
-        resources.ApplyResources(this.lblChanged, "lblChanged");
         // 
         // txtChanged
         // 
@@ -71,7 +67,6 @@ partial class MainForm
         this.btnBrowseChanged.Location = new System.Drawing.Point(680, 42);
         this.btnBrowseChanged.Name = "btnBrowseChanged";
         this.btnBrowseChanged.Size = new System.Drawing.Size(92, 26);
-        resources.ApplyResources(this.btnBrowseChanged, "btnBrowseChanged");
         this.btnBrowseChanged.Click += new System.EventHandler(this.btnBrowseChanged_Click);
         // 
         // btnCompare
@@ -79,7 +74,6 @@ partial class MainForm
         this.btnCompare.Location = new System.Drawing.Point(148, 78);
         this.btnCompare.Name = "btnCompare";
         this.btnCompare.Size = new System.Drawing.Size(120, 28);
-        resources.ApplyResources(this.btnCompare, "btnCompare");
         this.btnCompare.Click += new System.EventHandler(this.btnCompare_Click);
         // 
         // lblLanguage
@@ -88,7 +82,6 @@ partial class MainForm
         this.lblLanguage.Location = new System.Drawing.Point(540, 84);
         this.lblLanguage.Name = "lblLanguage";
         this.lblLanguage.Size = new System.Drawing.Size(100, 20);
-        resources.ApplyResources(this.lblLanguage, "lblLanguage");
         // 
         // cmbLanguage
         // 

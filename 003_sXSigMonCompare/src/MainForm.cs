@@ -28,6 +28,7 @@ public partial class MainForm : Form
         InitializeComponent();
         _localizer = new LocalizableControl(this, new ComponentResourceManager(typeof(MainForm)));
         cmbLanguage.Items.AddRange(new object[] { "English", "Deutsch" });
+        // Selecting the language applies the captions of the window's resources.
         cmbLanguage.SelectedIndex = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "de" ? 1 : 0;
         Text = $"{Application.ProductName} {Files.CoreVersion} ({BuildDateAttribute.GetBuildDate():yyyy-MM-dd})";
     }
