@@ -39,7 +39,8 @@ public class ComparerTests
     [Fact]
     public void IdenticalModelsAreEqualWithAllSections()
     {
-        var result = Compare(iv => { });
+        // An empty default sequence matches the referenced one.
+        var result = Compare(iv => { }, iv => iv.FindSgByNr(1).Signalisation.SignalSequenceScalaList.Add(new SignalSequenceScala { No = 1 }));
 
         Assert.True(result.Equal);
         Assert.Equal(new[] { ClusterType.SxBase, ClusterType.SignalgroupAndHeadCount, ClusterType.SignalGroupDetail, ClusterType.ConflictMatrix, ClusterType.PrimaryLampMonitoring, ClusterType.SecondaryLampMonitoring, ClusterType.SimonData, ClusterType.ItMatrix, ClusterType.SignalgroupGeneral, ClusterType.SignalgroupLeftovers, ClusterType.ExtendedMonitoring },
@@ -80,6 +81,8 @@ public class ComparerTests
         Assert.Contains(SG + "1/Signalisation/DefaultSequence/No=1", details);
         Assert.Contains(SG + "1/Signalisation/GreenState/AdditionalcolorList/Pos=1", details);
         Assert.Contains(SG + "1/Signalisation/MinGreenList/No=101/ElementList/No=1/Duration_100ms", Paths(result, ClusterType.SignalgroupGeneral));
+        // The general section keeps SiMon relevant properties only.
+        Assert.DoesNotContain(SG + "1/Name", Paths(result, ClusterType.SignalgroupGeneral));
     }
 
     [Fact]
@@ -184,6 +187,32 @@ public class ComparerTests
         new ResultsSorter().OrderResults(result);
 
         Assert.Equal(new[] { SG + "2/Name", SG + "10/Name" }, Paths(result, ClusterType.SignalGroupDetail));
+
+        var mixed = new ReportResult(ClusterType.SignalgroupGeneral);
+        mixed.Differences.AddRange(new[] { "/B/No=0/X", "/D", "/C", "/A/No=0/X" }.Select(path => new SigMonPropertyDifference { XPath = path }));
+        new ResultsSorter().OrderResults(new SigMonComparisonResult { ReportResults = { mixed } });
+        Assert.Equal(new[] { "/D", "/C", "/A/No=0/X", "/B/No=0/X" }, mixed.Differences.Select(d => d.XPath));
+    }
+
+    private sealed class Owner
+    {
+        public List<int> Numbers { get; set; }
+
+        public List<string> Names { get; set; } = new List<string> { "a", "b" };
+    }
+
+    [Fact]
+    public void ListElementsPairOneToOne()
+    {
+        static BaseList<int> Colours(IntersectionVersion iv) => iv.FindSgByNr(1).Signalisation.GreenState.TransitioncolorList;
+        static List<SigMonDifferenceBase> ColourRows(Action<IntersectionVersion> change) =>
+            Section(Compare(change, iv => { Colours(iv).Add(3); Colours(iv).Add(3); }), ClusterType.SignalGroupDetail).Where(d => d.XPath.Contains("/TransitioncolorList/")).ToList();
+
+        Assert.Equal(3, ColourRows(iv => Colours(iv).RemoveAt(0)).Single().Property1);
+        Assert.Equal(3, ColourRows(iv => Colours(iv).Add(3)).Single().Property2);
+        Assert.Equal(2, ColourRows(iv => Colours(iv)[0] = 4).Count);
+        var ownerDifferences = new PropertyComparer().CompareSigMonProperties(typeof(Owner).GetProperties(), new Owner(), new Owner { Numbers = new List<int> { 3 } }, "");
+        Assert.Equal("/Numbers", ownerDifferences.Single().XPath);
     }
 
     [Fact]
@@ -194,17 +223,28 @@ public class ComparerTests
         changed.FindSgByNr(1).Signalisation.GreenState.Standard = 32;
         changed.ItMatrixList.Add(new ItMatrix { No = 2, Name = "IT2", NoBS = 2 });
         changed.SiMonGenData.ItMatrixRef.RefNo = 2;
+        static ChannelAssignment Channel(ushort no, SigHeadChannel head) => new ChannelAssignment { ChannelDescription = { new ChannelProp { No = 1, Channelnumber = no, SigHeadCh = head } } };
+        original.FindSgByNr(2).ColorDefinition.ColorRed.ChannelAssignment = Channel(3, SigHeadChannel.SigHead1_1);
+        changed.FindSgByNr(2).ColorDefinition.ColorRed.ChannelAssignment = Channel(4, SigHeadChannel.SigHead2_2);
         IntersectionVersion.Root = changed;
 
         var result = new IntersectionVersionComparer().Compare(original, changed);
 
-        var colour = Section(result, ClusterType.SignalGroupDetail).Single();
+        var head = Section(result, ClusterType.SignalGroupDetail).Single(d => d.XPath.EndsWith("/SigHeadCh"));
+        Assert.Equal("SigHead1_1, Channel no. 3", head.LocalizedValue1);
+        Assert.Equal("SigHead2_2, Channel no. 4", head.LocalizedValue2);
+        var colour = Section(result, ClusterType.SignalGroupDetail).Single(d => d.XPath.EndsWith("/Standard"));
         Assert.Equal(".IntersectionVersion.SignalGroupList[No='1'].Signalisation.GreenState.Standard", colour.GuiPath);
         Assert.Equal("GREEN", colour.LocalizedValue1);
         Assert.Equal("GREEN_FLASHING_1HZ", colour.LocalizedValue2);
         var reference = Section(result, ClusterType.SimonData).First(d => d.XPath.EndsWith("ItMatrixRef/RefNo"));
         Assert.Equal("No. 1, Name: IT1", reference.LocalizedValue1);
         Assert.Equal("No. 2, Name: IT2", reference.LocalizedValue2);
+        var alarmType = typeof(DigInp).GetProperty("AlarmType");
+        var removed = new SigMonPropertyDifference { Property1 = new DigInp { AlarmType = Alarmtype.PRIMARY_2 }, PropertyInfo = alarmType };
+        var added = new SigMonPropertyDifference { Property2 = new DigInp { AlarmType = Alarmtype.PRIMARY_2 }, PropertyInfo = alarmType };
+        Assert.Equal("Removed: PRIMARY_2", removed.LocalizedValue2);
+        Assert.Equal("-", added.LocalizedValue1);
     }
 
     [Fact]

@@ -21,14 +21,15 @@ namespace SigMonPropertyComparer
         public List<SigMonPropertyDifference> CompareSigMonProperties(PropertyInfo[] propertyInfos, object property1, object property2, string xPath)
         {
             var propertyDifferences = new List<SigMonPropertyDifference>();
-            foreach (var propertyInfo in propertyInfos)
+            // Indexers are skipped: they cannot be read without an index.
+            foreach (var propertyInfo in propertyInfos.Where(info => info.GetIndexParameters().Length == 0))
             {
                 var propertyXPath = xPath + xPathDelimiter + propertyInfo.Name;
 
-                // The order of checks matters: lists first, then nulls, then nested objects. This
-                // keeps strings out of the list and nested branches, and stops recursion into a
-                // null side.
-                if (PropertyIsList(propertyInfo))
+                // The order of checks matters: lists with both sides present first, then nulls,
+                // then nested objects. A list that is null on a side is reported by the null
+                // branch, and recursion never enters a null side.
+                if (PropertyIsList(propertyInfo) && !PropertyOneAndOrTwoIsNull(property1, property2, propertyInfo))
                 {
                     var listElementsPropertyDifferences = CompareListProperty(property1, property2, propertyInfo, propertyXPath);
                     propertyDifferences.AddRange(listElementsPropertyDifferences);
@@ -121,7 +122,8 @@ namespace SigMonPropertyComparer
                 }
             }
 
-            foreach (var element2 in list2.Except(objectsInBothLists))
+            // Paired elements are told apart by reference, so equal duplicates each count.
+            foreach (var element2 in list2.Where(element => !IsPaired(objectsInBothLists, element)))
             {
                 var xPathWithListElem = CreateXPathWithPossibleNumbering(xPath, element2, list2); 
                 var propertyInfoDifference = new SigMonPropertyDifference();
@@ -161,19 +163,21 @@ namespace SigMonPropertyComparer
         }
 
         /// <summary>
-        /// Tries an Equals match first. Otherwise it picks among not-yet-paired elements of the
-        /// same runtime type: by matching No if the type has one, else simply the first. Returns
-        /// null when nothing fits.
+        /// Tries an Equals match among the not-yet-paired elements first. Otherwise, for objects,
+        /// it picks among not-yet-paired elements of the same runtime type: by matching No if the
+        /// type has one, else simply the first. Returns null when nothing fits.
         /// </summary>
         private object FindMatchInSecondList(List<object> actualList, object expected, List<object> inBothLists)
         {
-            var matchedItem = actualList.Find(obj => obj.Equals(expected));
+            var matchedItem = actualList.Find(obj => obj.Equals(expected) && !IsPaired(inBothLists, obj));
 
             if (matchedItem != null) return matchedItem;
 
-            var matchesWithSameType = actualList.FindAll(obj => obj.GetType() == expected.GetType() && !inBothLists.Contains(obj));
+            var matchesWithSameType = actualList.FindAll(obj => obj.GetType() == expected.GetType() && !IsPaired(inBothLists, obj));
 
-            if (matchesWithSameType.Any())
+            // Values such as numbers, enums or text have no properties to compare, so they pair
+            // only by Equals; a changed value is reported as removed and added.
+            if (matchesWithSameType.Any() && expected.GetType().IsClass && !(expected is string))
             {
                 var noPropertyInfo = expected.GetType().GetProperty(LIST_ELEM_IDENTIFIER);
                 if (noPropertyInfo == null)
@@ -188,6 +192,11 @@ namespace SigMonPropertyComparer
             }
 
             return matchedItem;
+        }
+
+        private static bool IsPaired(List<object> inBothLists, object element)
+        {
+            return inBothLists.Any(paired => ReferenceEquals(paired, element));
         }
 
         private bool PropertyIsComplex(PropertyInfo propertyInfo)

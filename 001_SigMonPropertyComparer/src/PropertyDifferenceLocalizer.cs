@@ -63,7 +63,8 @@ namespace SigMonPropertyComparer
                 return null;
             }
 
-            if (PropertyIsEnum(propertyInfo))
+            // An item missing on this side falls through to the removed/added marker below.
+            if (PropertyIsEnum(propertyInfo) && firstProperty != null)
             {
                 object propertyValue = propertyInfo.GetValue(firstProperty, null);
                 string resemblyText = EnumResources.ResourceManager.GetString(propertyValue.ToString());
@@ -73,7 +74,7 @@ namespace SigMonPropertyComparer
                 {
                     if (IsChannelAssHead(propertyInfo))
                     {
-                        return GetResultMessageForChannelAssHead(resemblyText, propertyValue, secondProperty);
+                        return GetResultMessageForChannelAssHead(resemblyText, propertyValue, firstProperty);
                     }
                     return resemblyText;
                 }
@@ -123,7 +124,8 @@ namespace SigMonPropertyComparer
                 return null;
             }
 
-            if (PropertyIsEnum(propertyInfo))
+            // An item missing on this side falls through to the "New: x" or "Removed: x" text below.
+            if (PropertyIsEnum(propertyInfo) && secondProperty != null)
             {
                 object propertyValue = propertyInfo.GetValue(secondProperty, null);
                 string resemblyText = EnumResources.ResourceManager.GetString(propertyValue.ToString());

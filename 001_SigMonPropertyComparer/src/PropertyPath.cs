@@ -20,8 +20,8 @@ namespace SigMonPropertyComparer
         internal const string PUBLICTRANSPORT = "/PublicTransport";
         internal const string PTDIRECTIONLIST = "/PtDirectionList";
         internal const string CHECKIN = "/CheckIn";
-        internal const string CHECKOUT = "CheckOut";
-        internal const string EMERGENCYCHECKIN = "EmergencyCheckIn";
+        internal const string CHECKOUT = "/CheckOut";
+        internal const string EMERGENCYCHECKIN = "/EmergencyCheckIn";
         internal const string LAMPALARM = "/LampAlarm";
         internal const string SIMONGENDATA = "/SiMonGenData";
         internal const string ITMATRIXREF = "/ItMatrixRef";
@@ -78,7 +78,7 @@ namespace SigMonPropertyComparer
         internal const string TRANSRDGNLIST = "/TransRdGnList";
         internal const string MINREDLIST = "/MinRedList";
         internal const string MINGREENLIST = "/MinGreenList";
-        internal const string SIGNALSEQUENCESCALALIST = "SignalSequenceScalaList";
+        internal const string SIGNALSEQUENCESCALALIST = "/SignalSequenceScalaList";
         internal const string ACTDEACTELEMENTLIST = "/ActDeactElementList";
         internal const string STAGEELEMENTLIST = "/StageElementList";
         internal const string OVERLAPLIST = "/Overlaplist";

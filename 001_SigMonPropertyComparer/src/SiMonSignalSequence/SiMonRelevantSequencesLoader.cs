@@ -1,5 +1,6 @@
 namespace SigMonPropertyComparer.SiMonSignalSequence
 {
+    using System;
     using System.Linq;
     using System.Collections.Generic;
     using com.telririo.datamodel.ger.controller;
@@ -207,10 +208,10 @@ namespace SigMonPropertyComparer.SiMonSignalSequence
             {
                 if (this.CompareSignalSequences(siMonRelevantSignalSequenceFromReferences, scalaSignalSeq))
                 {
-                    for (int i = 0; i < siMonRelevantSignalSequenceFromReferences.ElementList.Count; i++)
+                    // An empty sequence matches any other, so the index stops at the shorter list.
+                    for (int i = 0; i < Math.Min(siMonRelevantSignalSequenceFromReferences.ElementList.Count, scalaSignalSeq.ElementList.Count); i++)
                     {
-                        // A missing ONr is copied only when both sequences have the same length,
-                        // because the index runs over the referenced list.
+                        // A missing ONr is copied only when both sequences have the same length.
                         if (!scalaSignalSeq.ElementList[i].ONr.HasValue && siMonRelevantSignalSequenceFromReferences.ElementList.Count == scalaSignalSeq.ElementList.Count)
                         {
                             scalaSignalSeq.ElementList[i].ONr = siMonRelevantSignalSequenceFromReferences.ElementList[i].ONr;

@@ -19,7 +19,7 @@ namespace SigMonPropertyComparer.Sorting.Comparers.PathBasedComparers
                 return matches[0].Groups[1].Value;
             }
 
-            // A path without /No= gives null, which the base class treats as equal to anything.
+            // A path without /No= gives null, which the base class sorts first.
             return null;
         }
     }

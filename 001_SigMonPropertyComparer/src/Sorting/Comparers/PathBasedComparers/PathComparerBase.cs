@@ -17,13 +17,8 @@ namespace SigMonPropertyComparer.Sorting.Comparers.PathBasedComparers
             var firstPathPart = GetXPathBetweenFirstAndSecondNumber(firstXpath);
             var secondPathPart = GetXPathBetweenFirstAndSecondNumber(secondXpath);
 
-            if (firstPathPart != null && secondPathPart != null)
-            {
-                return String.Compare(firstPathPart, secondPathPart, StringComparison.Ordinal);
-            }
-
-            // If either part is null the paths count as equal on this key, and later keys decide.
-            return 0;
+            // A missing part sorts before every present part, as a missing number sorts first.
+            return String.Compare(firstPathPart, secondPathPart, StringComparison.Ordinal);
         }
     }
 }
