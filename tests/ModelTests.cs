@@ -1,5 +1,9 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using com.telririo.datamodel.ger.controller;
 using Telririo.Serializer.Sx;
@@ -97,5 +101,54 @@ public class ModelTests
         Assert.Equal("D1", copy.FindDetByNr(1).Name);
         Assert.Null(copy.FindSgByNr(3));
         Assert.Null(copy.FindDetByNr(2));
+
+        // Every list holds an entry, and no object of the copy is one of the original.
+        var full = TestModels.Baseline();
+        Fill(full, 8);
+        AssertNothingShared(full, full.DeepCopy(), 8);
+        var reserve = new SignalGroup { PartialIntersectionRef = null };
+        Assert.True(((SignalGroup)reserve.DeepCopy()).IsReserveSg());
+    }
+
+    private static IEnumerable<PropertyInfo> ObjectProperties(object obj) =>
+        obj.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0 && !p.GetGetMethod().IsStatic && p.PropertyType.IsClass && p.PropertyType != typeof(string));
+
+    private static void Fill(object obj, int depth)
+    {
+        foreach (var property in depth == 0 ? Enumerable.Empty<PropertyInfo>() : ObjectProperties(obj))
+        {
+            var value = property.GetValue(obj);
+            if (value == null && property.CanWrite && property.PropertyType.GetConstructor(Type.EmptyTypes) != null && property.PropertyType.Namespace == typeof(IntersectionVersion).Namespace)
+            {
+                property.SetValue(obj, value = Activator.CreateInstance(property.PropertyType));
+            }
+            var add = value is IEnumerable list && !list.Cast<object>().Any() ? value.GetType().GetMethod("Add") : null;
+            var elementType = add?.GetParameters().Single().ParameterType;
+            if (elementType != null && elementType.GetConstructor(Type.EmptyTypes) != null && !elementType.IsAbstract)
+            {
+                add.Invoke(value, new[] { Activator.CreateInstance(elementType) });
+            }
+            foreach (var child in value as IEnumerable ?? new[] { value })
+            {
+                if (child != null && child.GetType().IsClass) Fill(child, depth - 1);
+            }
+        }
+    }
+
+    private static void AssertNothingShared(object original, object copy, int depth)
+    {
+        foreach (var property in depth == 0 || copy == null ? Enumerable.Empty<PropertyInfo>() : ObjectProperties(original))
+        {
+            var originalValue = property.GetValue(original);
+            var copyValue = property.GetValue(copy);
+            Assert.False(originalValue != null && ReferenceEquals(originalValue, copyValue), original.GetType().Name + "." + property.Name);
+            var originals = (originalValue as IEnumerable)?.Cast<object>().ToList() ?? new List<object> { originalValue };
+            var copies = (copyValue as IEnumerable)?.Cast<object>().ToList() ?? new List<object> { copyValue };
+            for (int i = 0; i < Math.Min(originals.Count, copies.Count); i++)
+            {
+                Assert.False(originals[i] != null && originals[i].GetType().IsClass && ReferenceEquals(originals[i], copies[i]), original.GetType().Name + "." + property.Name + "[" + i + "]");
+                if (originals[i] != null && originals[i].GetType().IsClass) AssertNothingShared(originals[i], copies[i], depth - 1);
+            }
+        }
     }
 }

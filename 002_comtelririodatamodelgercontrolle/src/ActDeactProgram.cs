@@ -140,13 +140,13 @@ namespace com.telririo.datamodel.ger.controller
             target.ItTime_100ms = source.ItTime_100ms;
             target.SiMonTime_100ms = source.SiMonTime_100ms;
             target.SpecialInterferenceTime_100ms = source.SpecialInterferenceTime_100ms;
-            // Elements are appended without their own DeepCopy, and anything already in the
-            // target's list is kept.
+            // Elements are appended as their own DeepCopy, and anything already in the target's
+            // list is kept.
             if (source.ActDeactElementList != null)
             {
                 foreach (SGSwitchingTimesBasic lvalue in source.ActDeactElementList)
                 {
-                    target.ActDeactElementList.Add(lvalue);
+                    target.ActDeactElementList.Add((SGSwitchingTimesBasic)lvalue.DeepCopy());
                 }
             }
             target.CalculationMethod = source.CalculationMethod;

@@ -383,14 +383,13 @@ namespace com.telririo.datamodel.ger.controller {
         /// Each list getter creates an empty list when its field is null, so these checks always
         /// pass and also create the lists on the source. Entries go to Add on the target's list
         /// without clearing it first. Copying into a non-empty target therefore mixes old and
-        /// copied entries. Unlike HolidaysFloating, list entries are passed as they are, not
-        /// through their DeepCopy.
+        /// copied entries. As in HolidaysFloating, each entry is added as its own DeepCopy.
         /// </summary>
         public static void DeepCopy(Calendar source, Calendar target) {
             BaseObject.DeepCopy(source, target);
             if ((source.HolidayFixedList != null)) {
                 foreach (HolidayFixed current in source.HolidayFixedList) {
-                    target.HolidayFixedList.Add(current);
+                    target.HolidayFixedList.Add((HolidayFixed)current.DeepCopy());
                 }
             }
             if ((source.HolidaysFloating != null)) {
@@ -398,17 +397,17 @@ namespace com.telririo.datamodel.ger.controller {
             }
             if ((source.HolidayFloatingWeekdayRel2Date != null)) {
                 foreach (HolidayFloatingWeekdayRel2Date current2 in source.HolidayFloatingWeekdayRel2Date) {
-                    target.HolidayFloatingWeekdayRel2Date.Add(current2);
+                    target.HolidayFloatingWeekdayRel2Date.Add((HolidayFloatingWeekdayRel2Date)current2.DeepCopy());
                 }
             }
             if ((source.SpecialDayList != null)) {
                 foreach (SpecialDay current3 in source.SpecialDayList) {
-                    target.SpecialDayList.Add(current3);
+                    target.SpecialDayList.Add((SpecialDay)current3.DeepCopy());
                 }
             }
             if ((source.TimePeriodList != null)) {
                 foreach (TimePeriod current4 in source.TimePeriodList) {
-                    target.TimePeriodList.Add(current4);
+                    target.TimePeriodList.Add((TimePeriod)current4.DeepCopy());
                 }
             }
         }
@@ -528,15 +527,15 @@ namespace com.telririo.datamodel.ger.controller {
         }
         
         /// <summary>
-        /// Entries are added to the target's list without clearing it first, and are passed as they
-        /// are, not through their DeepCopy.
+        /// Entries are added to the target's list without clearing it first, each as its own
+        /// DeepCopy.
         /// </summary>
         public static void DeepCopy(ChannelAssignment source, ChannelAssignment target) {
             target.SigOutput = source.SigOutput;
             target.NoOfChannels = source.NoOfChannels;
             if ((source.ChannelDescription != null)) {
                 foreach (ChannelProp current in source.ChannelDescription) {
-                    target.ChannelDescription.Add(current);
+                    target.ChannelDescription.Add((ChannelProp)current.DeepCopy());
                 }
             }
         }

@@ -40,7 +40,7 @@ namespace com.telririo.datamodel.ger.controller
 			{
 				foreach (Command tmp in source.Commands)
 				{
-					target.Commands.Add(tmp);
+					target.Commands.Add((Command)tmp.DeepCopy());
 				}
 			}
 		}

@@ -93,7 +93,7 @@ namespace com.telririo.datamodel.ger.controller
 			{
 				foreach (DepSgElement tmp in source.DepSgElement)
 				{
-					target.DepSgElement.Add(tmp);
+					target.DepSgElement.Add((DepSgElement)tmp.DeepCopy());
 				}
 			}
 		}

@@ -104,7 +104,7 @@ namespace com.telririo.datamodel.ger.controller
                 // Copying into a populated target therefore adds to it instead of replacing it.
                 foreach (DetPlausiRange sourcePlausiRange in source.PlausiRange)
                 {
-                    target.PlausiRange.Add(sourcePlausiRange);
+                    target.PlausiRange.Add((DetPlausiRange)sourcePlausiRange.DeepCopy());
                 }
             }
         }

@@ -337,7 +337,7 @@ namespace com.telririo.datamodel.ger.controller
 			{
 				foreach (SignalGroupElement tmp in source.SignalGroupElementList)
 				{
-					target.SignalGroupElementList.Add(tmp);
+					target.SignalGroupElementList.Add((SignalGroupElement)tmp.DeepCopy());
 				}
 			}
 			target.ConnectionType = source.ConnectionType;

@@ -554,14 +554,14 @@ public class PtDirection : BaseObject, ICloneable {
         {
             foreach (PtDirRpInfo obj in source.CheckIn)
             {
-                target.CheckIn.Add(obj);
+                target.CheckIn.Add((PtDirRpInfo)obj.DeepCopy());
             }
         }
         if (source.CheckOut != null)
         {
             foreach (PtDirRpInfo obj in source.CheckOut)
             {
-                target.CheckOut.Add(obj);
+                target.CheckOut.Add((PtDirRpInfo)obj.DeepCopy());
             }
         }
         // This goes through the virtual DeepCopy instead of the static overload, so an RpDet
@@ -719,7 +719,7 @@ public class PTLineRouteFilter : ICloneable {
         {
             foreach (PTLineRouteTupel obj in source.LineRouteList)
             {
-                target.LineRouteList.Add(obj);
+                target.LineRouteList.Add((PTLineRouteTupel)obj.DeepCopy());
             }
         }
     }
@@ -953,7 +953,7 @@ public class PublicTransport : ICloneable {
         {
             foreach (PtDirection obj in source.PtDirectionList)
             {
-                target.PtDirectionList.Add(obj);
+                target.PtDirectionList.Add((PtDirection)obj.DeepCopy());
             }
         }
         target.ExcludeLineRouteZero = source.ExcludeLineRouteZero; 

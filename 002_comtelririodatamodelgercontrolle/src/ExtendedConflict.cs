@@ -158,7 +158,7 @@ namespace com.telririo.datamodel.ger.controller
                 // Copying into a populated target therefore adds to it instead of replacing it.
                 foreach (LogInput sourcePhysInput in source.PhysInput)
                 {
-                    target.PhysInput.Add(sourcePhysInput);
+                    target.PhysInput.Add((LogInput)sourcePhysInput.DeepCopy());
                 }
             }
         }

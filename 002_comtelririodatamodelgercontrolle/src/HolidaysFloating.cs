@@ -92,7 +92,7 @@ namespace com.telririo.datamodel.ger.controller
                 // list's order as its processing order.
                 foreach (HolidayFloatingOffsetRel2Refday sourceHolidayFloatingOffsetRel2RefdayList in source.HolidayFloatingOffsetRel2RefdayList)
                 {
-                    target.HolidayFloatingOffsetRel2RefdayList.Add(sourceHolidayFloatingOffsetRel2RefdayList);
+                    target.HolidayFloatingOffsetRel2RefdayList.Add((HolidayFloatingOffsetRel2Refday)sourceHolidayFloatingOffsetRel2RefdayList.DeepCopy());
                 }
             }
         }

@@ -10,7 +10,7 @@ namespace com.telririo.datamodel.ger.controller
     /// <summary>
     /// Copies every serialized property of source onto target, one by one. Scalars and strings are
     /// assigned directly, single nested objects are replaced by their own DeepCopy, and list
-    /// properties are filled by adding each source element to the target's list. A new serialized
+    /// properties are filled by adding a DeepCopy of each source element to the target's list. A new serialized
     /// property needs a line here, or copies will lack it. Sig and the static Root are never
     /// touched.
     /// </summary>
@@ -58,7 +58,7 @@ namespace com.telririo.datamodel.ger.controller
         // not cleared first. Calling this twice on the same target gives each element twice.
         foreach(TrafficActuationControlDeploymentType o in source.TrafficActuationControlDeployment)
         {
-          target.TrafficActuationControlDeployment.Add(o);
+          target.TrafficActuationControlDeployment.Add((TrafficActuationControlDeploymentType)o.DeepCopy());
         }
       }
       
@@ -95,7 +95,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(PartialIntersection o in source.PartialIntersectionList)
         {
-          target.PartialIntersectionList.Add(o);
+          target.PartialIntersectionList.Add((PartialIntersection)o.DeepCopy());
         }
       }
       
@@ -103,7 +103,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(SignalGroup o in source.SignalGroupList)
         {
-          target.SignalGroupList.Add(o);
+          target.SignalGroupList.Add((SignalGroup)o.DeepCopy());
         }
       }
       
@@ -111,7 +111,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(Detector o in source.DetectorList)
         {
-          target.DetectorList.Add(o);
+          target.DetectorList.Add((Detector)o.DeepCopy());
         }
       }
       
@@ -119,7 +119,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(DetectorSiMon o in source.DetectorSiMonList)
         {
-          target.DetectorSiMonList.Add(o);
+          target.DetectorSiMonList.Add((DetectorSiMon)o.DeepCopy());
         }
       }
       
@@ -127,7 +127,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(DetPlausiRangeMetaData o in source.DetPlausiRangeMetaDataList)
         {
-          target.DetPlausiRangeMetaDataList.Add(o);
+          target.DetPlausiRangeMetaDataList.Add((DetPlausiRangeMetaData)o.DeepCopy());
         }
       }
       
@@ -135,7 +135,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(DetPlausiType o in source.DetPlausiList)
         {
-          target.DetPlausiList.Add(o);
+          target.DetPlausiList.Add((DetPlausiType)o.DeepCopy());
         }
       }
       
@@ -143,7 +143,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(Output o in source.OutputList)
         {
-          target.OutputList.Add(o);
+          target.OutputList.Add((Output)o.DeepCopy());
         }
       }
       
@@ -151,7 +151,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(ItMatrix o in source.ItMatrixList)
         {
-          target.ItMatrixList.Add(o);
+          target.ItMatrixList.Add((ItMatrix)o.DeepCopy());
         }
       }
       
@@ -159,7 +159,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(OtMatrix o in source.OtMatrixList)
         {
-          target.OtMatrixList.Add(o);
+          target.OtMatrixList.Add((OtMatrix)o.DeepCopy());
         }
       }
       
@@ -167,7 +167,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(SignalProgram o in source.SignalprogramList)
         {
-          target.SignalprogramList.Add(o);
+          target.SignalprogramList.Add((SignalProgram)o.DeepCopy());
         }
       }
       
@@ -175,7 +175,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(ActivationRoutine o in source.ActivationRoutineList)
         {
-          target.ActivationRoutineList.Add(o);
+          target.ActivationRoutineList.Add((ActivationRoutine)o.DeepCopy());
         }
       }
       
@@ -183,7 +183,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(DeactivationRoutine o in source.DeactivationRoutineList)
         {
-          target.DeactivationRoutineList.Add(o);
+          target.DeactivationRoutineList.Add((DeactivationRoutine)o.DeepCopy());
         }
       }
       
@@ -196,7 +196,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(Stage o in source.StageList)
         {
-          target.StageList.Add(o);
+          target.StageList.Add((Stage)o.DeepCopy());
         }
       }
       
@@ -229,7 +229,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(PermissiveSignalgroup o in source.PermissiveSignalgroup)
         {
-          target.PermissiveSignalgroup.Add(o);
+          target.PermissiveSignalgroup.Add((PermissiveSignalgroup)o.DeepCopy());
         }
       }
       
@@ -237,7 +237,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(PT4PointSignal o in source.PT4PointSignal)
         {
-          target.PT4PointSignal.Add(o);
+          target.PT4PointSignal.Add((PT4PointSignal)o.DeepCopy());
         }
       }
       
@@ -245,7 +245,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(PTTramwaySignal o in source.PTTramwaySignal)
         {
-          target.PTTramwaySignal.Add(o);
+          target.PTTramwaySignal.Add((PTTramwaySignal)o.DeepCopy());
         }
       }
       
@@ -253,7 +253,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(PlusModule o in source.PlusModuleList)
         {
-          target.PlusModuleList.Add(o);
+          target.PlusModuleList.Add((PlusModule)o.DeepCopy());
         }
       }
       
@@ -261,7 +261,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(ExtendedConflict o in source.ExtConflict)
         {
-          target.ExtConflict.Add(o);
+          target.ExtConflict.Add((ExtendedConflict)o.DeepCopy());
         }
       }
       
@@ -269,7 +269,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach(Dependency o in source.Dependency)
         {
-          target.Dependency.Add(o);
+          target.Dependency.Add((Dependency)o.DeepCopy());
         }
       }
       

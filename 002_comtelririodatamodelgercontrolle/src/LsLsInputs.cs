@@ -75,14 +75,14 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach (DigInp w in source.DigitalInput)
         {
-          target.DigitalInput.Add(w);
+          target.DigitalInput.Add((DigInp)w.DeepCopy());
         }
       }
       if (source.AnalogInput != null)
       {
         foreach (AnaInp w in source.AnalogInput)
         {
-          target.AnalogInput.Add(w);
+          target.AnalogInput.Add((AnaInp)w.DeepCopy());
         }
       }
     }

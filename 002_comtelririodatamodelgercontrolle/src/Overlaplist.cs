@@ -52,7 +52,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach (OverlapElement w in source.Overlap)
         {
-          target.Overlap.Add (w);
+          target.Overlap.Add ((OverlapElement) w.DeepCopy ());
         }
       }
     }

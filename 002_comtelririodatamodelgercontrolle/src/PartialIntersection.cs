@@ -122,7 +122,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach (PartIntDeactivation w in source.PartIntDeactivation)
         {
-          target.PartIntDeactivation.Add (w);
+          target.PartIntDeactivation.Add ((PartIntDeactivation) w.DeepCopy ());
         }
       }
 

@@ -357,10 +357,8 @@ namespace com.telririo.datamodel.ger.controller
             {
                 target.Signalisation = (SignalisationType)source.Signalisation.DeepCopy();
             }
-            if (source.PartialIntersectionRef != null)
-            {
-                target.PartialIntersectionRef = (ObjectReference)source.PartialIntersectionRef.DeepCopy();
-            }
+            // A null reference is copied too, so a reserve group stays a reserve group.
+            target.PartialIntersectionRef = (ObjectReference)source.PartialIntersectionRef?.DeepCopy();
             target.PartialIntersectionTrafficEngineeringViewNo = source.PartialIntersectionTrafficEngineeringViewNo;
             target.SignalMonitoring = source.SignalMonitoring;
             // Entries are appended to the target list. A new target from DeepCopy() starts with an
@@ -369,7 +367,7 @@ namespace com.telririo.datamodel.ger.controller
             {
                 foreach (SignalHead signalHead in source.SignalHeadList)
                 {
-                    target.SignalHeadList.Add(signalHead);
+                    target.SignalHeadList.Add((SignalHead)signalHead.DeepCopy());
                 }
             }
             if (source.ColorDefinition != null)
@@ -384,7 +382,7 @@ namespace com.telririo.datamodel.ger.controller
         public override object DeepCopy()
         {
             // The new group already holds the constructor's symbol, signalisation and reference.
-            // Each of these is replaced only when the source value is not null.
+            // The symbol and signalisation are replaced only when the source value is not null.
             var copy = new SignalGroup();
             DeepCopy(this, copy);
             return copy;

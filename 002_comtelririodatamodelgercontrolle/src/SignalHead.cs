@@ -85,7 +85,7 @@ namespace com.telririo.datamodel.ger.controller
 			// Chambers are appended to the target in source order.
 			if (source.ChamberList != null) {
 				foreach (SignalChamber child in source.ChamberList) {
-					target.ChamberList.Add(child);
+					target.ChamberList.Add((SignalChamber)child.DeepCopy());
 				}
 			}
 		}

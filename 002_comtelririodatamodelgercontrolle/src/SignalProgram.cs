@@ -329,7 +329,7 @@ namespace com.telririo.datamodel.ger.controller
 			// appended to the target in source order. The same holds for ManualHoldPointList.
 			if (source.SwitchingTimeList != null) {
 				foreach (SGSwitchingTimesBasic child in source.SwitchingTimeList) {
-					target.SwitchingTimeList.Add(child);
+					target.SwitchingTimeList.Add((SGSwitchingTimesBasic)child.DeepCopy());
 				}
 			}
 			// Single objects each get their own copy via DeepCopy. A null on the source leaves the
@@ -357,7 +357,7 @@ namespace com.telririo.datamodel.ger.controller
 			target.GspDescription = source.GspDescription;
 			if (source.ManualHoldPointList != null) {
 				foreach (SPHoldPoint child in source.ManualHoldPointList) {
-					target.ManualHoldPointList.Add(child);
+					target.ManualHoldPointList.Add((SPHoldPoint)child.DeepCopy());
 				}
 			}
 			if (source.StretchPeriod != null) {

@@ -48,11 +48,14 @@ namespace com.telririo.datamodel.ger.controller
             var currentNo = 1;
             foreach (var element in ElementList)
             {
-                var oldNo = element.No;
-                element.No = currentNo++;
-                // Dictionary.Add throws ArgumentException if two elements share an old No. When
-                // that happens, the elements visited before keep their new numbers.
-                oldNewDictionary.Add(oldNo, element.No);
+                // Dictionary.Add throws ArgumentException if two elements share an old No. The
+                // map is built before any element is renumbered, so that leaves the list unchanged.
+                oldNewDictionary.Add(element.No, currentNo++);
+            }
+
+            foreach (var element in ElementList)
+            {
+                element.No = oldNewDictionary[element.No];
             }
 
             return oldNewDictionary;
@@ -103,7 +106,7 @@ namespace com.telririo.datamodel.ger.controller
             {
                 foreach (SignalSequenceMinTimeElement element in source.ElementList)
                 {
-                    target.ElementList.Add(element);
+                    target.ElementList.Add((SignalSequenceMinTimeElement)element.DeepCopy());
                 }
             }
             if (source.SpecialMonitoredSignalIndicationRef != null)

@@ -66,7 +66,7 @@ namespace com.telririo.datamodel.ger.controller
 			// Elements are appended to the target in source order.
 			if (source.ElementList != null) {
 				foreach (SignalSequenceScalaElement child in source.ElementList) {
-					target.ElementList.Add(child);
+					target.ElementList.Add((SignalSequenceScalaElement)child.DeepCopy());
 				}
 			}
 			// Each reference gets its own copy. A null on the source leaves the target's reference

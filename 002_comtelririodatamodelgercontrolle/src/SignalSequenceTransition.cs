@@ -45,11 +45,14 @@ namespace com.telririo.datamodel.ger.controller
             var currentNo = 1;
             foreach (var element in ElementList)
             {
-                var oldNo = element.No;
-                element.No = currentNo++;
-                // A duplicate old No makes Dictionary.Add throw ArgumentException after the
-                // earlier elements have already been renumbered.
-                oldNewDictionary.Add(oldNo, element.No);
+                // Dictionary.Add throws ArgumentException if two elements share an old No. The
+                // map is built before any element is renumbered, so that leaves the list unchanged.
+                oldNewDictionary.Add(element.No, currentNo++);
+            }
+
+            foreach (var element in ElementList)
+            {
+                element.No = oldNewDictionary[element.No];
             }
 
             return oldNewDictionary;
@@ -89,7 +92,7 @@ namespace com.telririo.datamodel.ger.controller
             {
                 foreach (SignalSequenceTransitionElement element in source.ElementList)
                 {
-                    target.ElementList.Add(element);
+                    target.ElementList.Add((SignalSequenceTransitionElement)element.DeepCopy());
                 }
             }
         }

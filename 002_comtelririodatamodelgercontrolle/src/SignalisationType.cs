@@ -268,7 +268,7 @@ namespace com.telririo.datamodel.ger.controller
             {
                 foreach (SignalSequenceMinTime minGreen in source.MinGreenList)
                 {
-                    target.MinGreenList.Add(minGreen);
+                    target.MinGreenList.Add((SignalSequenceMinTime)minGreen.DeepCopy());
                 }
             }
             if (source.StandardMinRedRef != null)
@@ -279,7 +279,7 @@ namespace com.telririo.datamodel.ger.controller
             {
                 foreach (SignalSequenceMinTime minRed in source.MinRedList)
                 {
-                    target.MinRedList.Add(minRed);
+                    target.MinRedList.Add((SignalSequenceMinTime)minRed.DeepCopy());
                 }
             }
             if (source.StandardTransGnRdRef != null)
@@ -290,7 +290,7 @@ namespace com.telririo.datamodel.ger.controller
             {
                 foreach (SignalSequenceTransition transGnRd in source.TransGnRdList)
                 {
-                    target.TransGnRdList.Add(transGnRd);
+                    target.TransGnRdList.Add((SignalSequenceTransition)transGnRd.DeepCopy());
                 }
             }
             if (source.StandardTransRdGnRef != null)
@@ -301,21 +301,21 @@ namespace com.telririo.datamodel.ger.controller
             {
                 foreach (SignalSequenceTransition transRdGn in source.TransRdGnList)
                 {
-                    target.TransRdGnList.Add(transRdGn);
+                    target.TransRdGnList.Add((SignalSequenceTransition)transRdGn.DeepCopy());
                 }
             }
             if (source.SignalSequenceScalaList != null)
             {
                 foreach (SignalSequenceScala scala in source.SignalSequenceScalaList)
                 {
-                    target.SignalSequenceScalaList.Add(scala);
+                    target.SignalSequenceScalaList.Add((SignalSequenceScala)scala.DeepCopy());
                 }
             }
             if (source.ColorSequence != null)
             {
                 foreach (ColorSequence colorSequence in source.ColorSequence)
                 {
-                    target.ColorSequence.Add(colorSequence);
+                    target.ColorSequence.Add((ColorSequence)colorSequence.DeepCopy());
                 }
             }
             if (source.SiMonRelevantMinGreenRef != null)

@@ -68,14 +68,14 @@ namespace com.telririo.datamodel.ger.controller
 			{
 				foreach (ClearingExtension item in source.ClearingExtensionList)
 				{
-					target.ClearingExtensionList.Add(item);
+					target.ClearingExtensionList.Add((ClearingExtension)item.DeepCopy());
 				}
 			}
 			if (source.ProgramList != null)
 			{
 				foreach (SpecialInterventionProgram item in source.ProgramList)
 				{
-					target.ProgramList.Add(item);
+					target.ProgramList.Add((SpecialInterventionProgram)item.DeepCopy());
 				}
 			}
 

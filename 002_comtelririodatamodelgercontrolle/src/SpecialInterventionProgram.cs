@@ -173,7 +173,7 @@ namespace com.telririo.datamodel.ger.controller
 			{
 				foreach (SGSwitchingTimesBasic item in source.SwitchingTimeList)
 				{
-					target.SwitchingTimeList.Add(item);
+					target.SwitchingTimeList.Add((SGSwitchingTimesBasic)item.DeepCopy());
 				}
 			}
 

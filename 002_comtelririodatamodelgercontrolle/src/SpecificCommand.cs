@@ -98,7 +98,7 @@ namespace com.telririo.datamodel.ger.controller
 			{
 				foreach (OutputCommand item in source.OutputCommand)
 				{
-					target.OutputCommand.Add(item);
+					target.OutputCommand.Add((OutputCommand)item.DeepCopy());
 				}
 			}
 			

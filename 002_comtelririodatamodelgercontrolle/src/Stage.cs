@@ -68,7 +68,7 @@ namespace com.telririo.datamodel.ger.controller
 			{
 				foreach (StageElement item in source.StageElementList)
 				{
-					target.StageElementList.Add(item);
+					target.StageElementList.Add((StageElement)item.DeepCopy());
 				}
 			}
 

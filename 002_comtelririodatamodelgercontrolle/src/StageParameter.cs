@@ -51,7 +51,7 @@ namespace com.telririo.datamodel.ger.controller
 			{
 				foreach (StageTransition item in source.StageTransitionList)
 				{
-					target.StageTransitionList.Add(item);
+					target.StageTransitionList.Add((StageTransition)item.DeepCopy());
 				}
 			}
 

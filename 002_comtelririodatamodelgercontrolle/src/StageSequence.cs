@@ -160,7 +160,7 @@ namespace com.telririo.datamodel.ger.controller
 			{
 				foreach (StageSequenceElement item in source.SequenceElementList)
 				{
-					target.SequenceElementList.Add(item);
+					target.SequenceElementList.Add((StageSequenceElement)item.DeepCopy());
 				}
 			}
 			
@@ -168,7 +168,7 @@ namespace com.telririo.datamodel.ger.controller
 			{
 				foreach (StageTransition item in source.StageTransitionList)
 				{
-					target.StageTransitionList.Add(item);
+					target.StageTransitionList.Add((StageTransition)item.DeepCopy());
 				}
 			}
 

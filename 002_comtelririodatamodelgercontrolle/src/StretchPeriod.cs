@@ -65,7 +65,7 @@ namespace com.telririo.datamodel.ger.controller
 			{
 				foreach (StretchTime item in source.StretchTimeList)
 				{
-					target.StretchTimeList.Add(item);
+					target.StretchTimeList.Add((StretchTime)item.DeepCopy());
 				}
 			}
 

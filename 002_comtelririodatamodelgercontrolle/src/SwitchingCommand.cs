@@ -131,7 +131,7 @@ namespace com.telririo.datamodel.ger.controller
             {
                 foreach (PartIntState _sourceElement in source.PartIntStateList)
                 {
-                    target.PartIntStateList.Add(_sourceElement);
+                    target.PartIntStateList.Add((PartIntState)_sourceElement.DeepCopy());
                 }
             }
             if ((source.SigProgRef != null))
@@ -145,7 +145,7 @@ namespace com.telririo.datamodel.ger.controller
             {
                 foreach (Modification _sourceElement in source.ModificationList)
                 {
-                    target.ModificationList.Add(_sourceElement);
+                    target.ModificationList.Add((Modification)_sourceElement.DeepCopy());
                 }
             }
         }

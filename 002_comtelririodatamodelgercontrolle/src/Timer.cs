@@ -59,14 +59,14 @@ namespace com.telririo.datamodel.ger.controller
             {
                 foreach (DailySchedule _sourceElement in source.DailyScheduleList)
                 {
-                    target.DailyScheduleList.Add(_sourceElement);
+                    target.DailyScheduleList.Add((DailySchedule)_sourceElement.DeepCopy());
                 }
             }
             if ((source.WeeklyScheduleList != null))
             {
                 foreach (WeeklySchedule _sourceElement in source.WeeklyScheduleList)
                 {
-                    target.WeeklyScheduleList.Add(_sourceElement);
+                    target.WeeklyScheduleList.Add((WeeklySchedule)_sourceElement.DeepCopy());
                 }
             }
         }

@@ -37,7 +37,7 @@ namespace com.telririo.datamodel.ger.controller
             {
                 foreach (TotalCurrentChannel _sourceElement in source.TotalChannel)
                 {
-                    target.TotalChannel.Add(_sourceElement);
+                    target.TotalChannel.Add((TotalCurrentChannel)_sourceElement.DeepCopy());
                 }
             }
         }

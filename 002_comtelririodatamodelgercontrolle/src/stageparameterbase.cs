@@ -127,7 +127,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach (Signalisation w in source.SignalisationList)
         {
-          target.SignalisationList.Add (w);
+          target.SignalisationList.Add ((Signalisation) w.DeepCopy ());
         }
       }
     }

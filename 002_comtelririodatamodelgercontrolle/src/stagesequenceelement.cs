@@ -298,7 +298,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach (ObjectReference w in source.SgOnDemandList)
         {
-          target.SgOnDemandList.Add (w);
+          target.SgOnDemandList.Add ((ObjectReference) w.DeepCopy ());
         }
       }
 
@@ -306,7 +306,7 @@ namespace com.telririo.datamodel.ger.controller
       {
         foreach (ObjectReference w in source.StageDemandedByPtDirectionList)
         {
-          target.StageDemandedByPtDirectionList.Add (w);
+          target.StageDemandedByPtDirectionList.Add ((ObjectReference) w.DeepCopy ());
         }
       }
 

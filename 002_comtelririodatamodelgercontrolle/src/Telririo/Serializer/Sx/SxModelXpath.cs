@@ -55,7 +55,7 @@ namespace Telririo.Serializer.Sx
                             // Every element must be an ObjectReference, or the cast throws.
                             foreach (ObjectReference innerObject in innerObjects)
                             {
-                                var path = (string) type.GetField(property.Name + "Path").GetValue(null);
+                                var path = (string) type.GetField(property.Name + "Path", BindingFlags.Static | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(null);
                                 AssignPathToReference(innerObject, path);
                             }
                         }
