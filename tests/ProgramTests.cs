@@ -143,14 +143,14 @@ public class ProgramTests
         var form = new Form();
         form.Controls.Add(panel);
 
-        new LocalizableControl(form, new CaptionResources()).ApplyResources(CultureInfo.InvariantCulture);
+        new LocalizableControl(form, new CaptionResources()).ApplyResources(new CultureInfo("de"));
 
-        Assert.Equal("Advanced", edit.Text);
+        Assert.Equal("Erweitert", edit.Text);
     }
 
     private sealed class CaptionResources : ComponentResourceManager
     {
-        public override string GetString(string name) => name == "chkAdvanced.Properties.Caption" ? "Advanced" : null;
+        public override string GetString(string name, CultureInfo culture) => name == "chkAdvanced.Properties.Caption" && culture?.Name == "de" ? "Erweitert" : null;
 
         public override void ApplyResources(object value, string objectName, CultureInfo culture)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -15,9 +16,10 @@ namespace Costura
     {
         /// <summary>
         /// Requested names that found nothing. They are keyed by the full requested string, so each
-        /// differing version or token string gets its own entry.
+        /// differing version or token string gets its own entry. Concurrent, because the resolve
+        /// event can be raised on several threads at once.
         /// </summary>
-        private static readonly Dictionary<string, bool> nullCache = new Dictionary<string, bool>();
+        private static readonly ConcurrentDictionary<string, bool> nullCache = new ConcurrentDictionary<string, bool>();
 
         /// <summary>
         /// Keys are lowercase simple names, prefixed with the culture name for satellite assemblies
@@ -173,7 +175,7 @@ namespace Costura
                 // The miss is recorded before Assembly.Load. If that call raises AssemblyResolve
                 // for the same name again, the nested call returns null at once instead of
                 // recursing. Later requests for this name also return null.
-                nullCache.Add(assemblyName, true);
+                nullCache.TryAdd(assemblyName, true);
 
                 // This is an equality test, so the fallback applies only when Retargetable is the
                 // only flag set.

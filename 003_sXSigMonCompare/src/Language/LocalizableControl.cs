@@ -33,7 +33,7 @@ namespace sXSigMonCompare.Language
         {
             // Captions of every BaseEdit in the whole subtree are set first, from resource keys
             // named {Name}.Properties.Caption.
-            LocalizeDxEdits(_control.Controls);
+            LocalizeDxEdits(_control.Controls, lang);
 
             foreach (Control control in _control.Controls)
             {
@@ -53,16 +53,16 @@ namespace sXSigMonCompare.Language
             _resourceManager.ApplyResources(_control, _control.Name, lang);
         }
 
-        private void LocalizeDxEdits(Control.ControlCollection controls)
+        private void LocalizeDxEdits(Control.ControlCollection controls, CultureInfo lang)
         {
             foreach (Control control in controls)
             {
-                LocalizeDxEdits(control.Controls);
+                LocalizeDxEdits(control.Controls, lang);
 
                 var dxEdit = control as BaseEdit;
                 if (dxEdit != null)
                 {
-                    string localizedCaption = _resourceManager.GetString(dxEdit.Name + ".Properties.Caption");
+                    string localizedCaption = _resourceManager.GetString(dxEdit.Name + ".Properties.Caption", lang);
                     // GetString returns null when no such key exists, and the edit then keeps its
                     // current text.
                     if (localizedCaption != null)
