@@ -275,7 +275,7 @@ namespace SigMonPropertyComparer
                     {
                         AddDifferencesForSiMonRelevance(differenceWithPath, reportResult, elem);
                     }
-                    else if (!cluster.FilterForSiMonRelevance)
+                    else
                     {
                         reportResult.Differences.Add(differenceWithPath);
                     }
@@ -496,7 +496,7 @@ namespace SigMonPropertyComparer
                 new AdditionalColorListsLoader(),
                 new AdditionalColorListsComparer(
                     new AdditionalColorListColorComparer(differenceFactory),
-                    new AdditionColorListXpathGenerators()));
+                    new AdditionalColorListXPathGenerators()));
         }
 
         private static IDifferencesWithClusterTypeLoader CreateExtConflictsCustomDifferenceLoader(List<SigMonPropertyDifference> allDifferences)

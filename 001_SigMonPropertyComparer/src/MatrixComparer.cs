@@ -32,14 +32,14 @@ namespace SigMonPropertyComparer
                 }
                 else
                 {
-                    var propInfoList1 = new SigMonPropertyDifference();
-                    propInfoList1.Property1 = matrix1;
-                    propInfoList1.XPath = matrixXPath;
+                    var matrixDifference = new SigMonPropertyDifference();
+                    matrixDifference.Property1 = matrix1;
+                    matrixDifference.XPath = matrixXPath;
                     // A matrix missing on one side is reported against the
                     // IntersectionVersion.ItMatrixList property, not a property of the matrix
                     // itself.
-                    propInfoList1.PropertyInfo = typeof (IntersectionVersion).GetProperty("ItMatrixList");
-                    matrixDifferences.Add(propInfoList1);
+                    matrixDifference.PropertyInfo = typeof (IntersectionVersion).GetProperty("ItMatrixList");
+                    matrixDifferences.Add(matrixDifference);
                 }
             }
             // Matrices of the second list that no first-list matrix was paired with exist only in
@@ -47,11 +47,11 @@ namespace SigMonPropertyComparer
             foreach (var matrix2 in itMatrixList2.Except(matrixesInBoth))
             {
                 var matrixXPath = xPath + "/No=" + matrix2.No;
-                var propInfoList1 = new SigMonPropertyDifference();
-                propInfoList1.Property2 = matrix2;
-                propInfoList1.XPath = matrixXPath;
-                propInfoList1.PropertyInfo = typeof(IntersectionVersion).GetProperty("ItMatrixList");
-                matrixDifferences.Add(propInfoList1);
+                var matrixDifference = new SigMonPropertyDifference();
+                matrixDifference.Property2 = matrix2;
+                matrixDifference.XPath = matrixXPath;
+                matrixDifference.PropertyInfo = typeof(IntersectionVersion).GetProperty("ItMatrixList");
+                matrixDifferences.Add(matrixDifference);
             }
 
             return matrixDifferences;
@@ -87,32 +87,32 @@ namespace SigMonPropertyComparer
                     // Static Equals treats two null values as equal, so no difference is reported.
                     if (!Equals(entry1.Value, entry2.Value))
                     {
-                        var propInfoList = new SigMonPropertyDifference();
-                        propInfoList.XPath = xPath + "/Entries/BasicSignalGroup.RefNo=" + entry1.BasicSignalGroup.RefNo + ",DependentSignalGroup.RefNo=" + entry1.DependentSignalGroup.RefNo + "/" + propertyName;
-                        propInfoList.Property1 = entry1;
-                        propInfoList.Property2 = entry2;
-                        propInfoList.PropertyInfo = entry1.GetType().GetProperty(propertyName);
-                        matrixEntryDifferences.Add(propInfoList);
+                        var entryDifference = new SigMonPropertyDifference();
+                        entryDifference.XPath = xPath + "/Entries/BasicSignalGroup.RefNo=" + entry1.BasicSignalGroup.RefNo + ",DependentSignalGroup.RefNo=" + entry1.DependentSignalGroup.RefNo + "/" + propertyName;
+                        entryDifference.Property1 = entry1;
+                        entryDifference.Property2 = entry2;
+                        entryDifference.PropertyInfo = entry1.GetType().GetProperty(propertyName);
+                        matrixEntryDifferences.Add(entryDifference);
                     }
                 }
                 else
                 {
-                    var propInfoList = new SigMonPropertyDifference();
+                    var entryDifference = new SigMonPropertyDifference();
                     // A missing entry's path stops at the key and has no "/Value" suffix.
-                    propInfoList.XPath = xPath + "/Entries/BasicSignalGroup.RefNo=" + entry1.BasicSignalGroup.RefNo + ",DependentSignalGroup.RefNo=" + entry1.DependentSignalGroup.RefNo;
-                    propInfoList.Property1 = entry1;
-                    propInfoList.PropertyInfo = entry1.GetType().GetProperty(propertyName);
-                    matrixEntryDifferences.Add(propInfoList);
+                    entryDifference.XPath = xPath + "/Entries/BasicSignalGroup.RefNo=" + entry1.BasicSignalGroup.RefNo + ",DependentSignalGroup.RefNo=" + entry1.DependentSignalGroup.RefNo;
+                    entryDifference.Property1 = entry1;
+                    entryDifference.PropertyInfo = entry1.GetType().GetProperty(propertyName);
+                    matrixEntryDifferences.Add(entryDifference);
                 }
             }
 
             foreach (var entry2 in matrix2.Entries.Except(entriesInBoth))
             {
-                var propInfoList = new SigMonPropertyDifference();
-                propInfoList.XPath = xPath + "/Entries/BasicSignalGroup.RefNo=" + entry2.BasicSignalGroup.RefNo + ",DependentSignalGroup.RefNo=" + entry2.DependentSignalGroup.RefNo;
-                propInfoList.Property2 = entry2;
-                propInfoList.PropertyInfo = entry2.GetType().GetProperty(propertyName);
-                matrixEntryDifferences.Add(propInfoList);
+                var entryDifference = new SigMonPropertyDifference();
+                entryDifference.XPath = xPath + "/Entries/BasicSignalGroup.RefNo=" + entry2.BasicSignalGroup.RefNo + ",DependentSignalGroup.RefNo=" + entry2.DependentSignalGroup.RefNo;
+                entryDifference.Property2 = entry2;
+                entryDifference.PropertyInfo = entry2.GetType().GetProperty(propertyName);
+                matrixEntryDifferences.Add(entryDifference);
             }
             return matrixEntryDifferences;
         }
@@ -142,31 +142,31 @@ namespace SigMonPropertyComparer
                     overlapsInBoth.Add(overlap2);
                     if (!overlapElement.Duration.Equals(overlap2.Duration))
                     {
-                        var propInfoList = new SigMonPropertyDifference();
-                        propInfoList.XPath = xPath + xPathListElementPart + xPathNoIdentifierEntering + overlapElement.EnteringSg.RefNo + xPathNoIdentifierClearing + overlapElement.ClearingSg.RefNo + "/" + propertyName;
-                        propInfoList.Property1 = overlapElement;
-                        propInfoList.Property2 = overlap2;
-                        propInfoList.PropertyInfo = overlapElement.GetType().GetProperty(propertyName);
-                        overlapDifferences.Add(propInfoList);
+                        var overlapDifference = new SigMonPropertyDifference();
+                        overlapDifference.XPath = xPath + xPathListElementPart + xPathNoIdentifierEntering + overlapElement.EnteringSg.RefNo + xPathNoIdentifierClearing + overlapElement.ClearingSg.RefNo + "/" + propertyName;
+                        overlapDifference.Property1 = overlapElement;
+                        overlapDifference.Property2 = overlap2;
+                        overlapDifference.PropertyInfo = overlapElement.GetType().GetProperty(propertyName);
+                        overlapDifferences.Add(overlapDifference);
                     }
                 }
                 else
                 {
-                    var propInfoList = new SigMonPropertyDifference();
-                    propInfoList.XPath = xPath + xPathListElementPart + xPathNoIdentifierEntering + overlapElement.EnteringSg.RefNo + xPathNoIdentifierClearing + overlapElement.ClearingSg.RefNo;
-                    propInfoList.Property1 = overlapElement;
-                    propInfoList.PropertyInfo = overlapElement.GetType().GetProperty(propertyName);
-                    overlapDifferences.Add(propInfoList);
+                    var overlapDifference = new SigMonPropertyDifference();
+                    overlapDifference.XPath = xPath + xPathListElementPart + xPathNoIdentifierEntering + overlapElement.EnteringSg.RefNo + xPathNoIdentifierClearing + overlapElement.ClearingSg.RefNo;
+                    overlapDifference.Property1 = overlapElement;
+                    overlapDifference.PropertyInfo = overlapElement.GetType().GetProperty(propertyName);
+                    overlapDifferences.Add(overlapDifference);
                 }
             }
             foreach (var overlapElement in overlaplist2.Overlap.Except(overlapsInBoth))
             {
                 var xPathNoIdentifier = xPath + xPathListElementPart + xPathNoIdentifierEntering + overlapElement.EnteringSg.RefNo + xPathNoIdentifierClearing + overlapElement.ClearingSg.RefNo;
-                var propInfoList = new SigMonPropertyDifference();
-                propInfoList.Property2 = overlapElement;
-                propInfoList.XPath = xPathNoIdentifier;
-                propInfoList.PropertyInfo = overlapElement.GetType().GetProperty(propertyName);
-                overlapDifferences.Add(propInfoList);
+                var overlapDifference = new SigMonPropertyDifference();
+                overlapDifference.Property2 = overlapElement;
+                overlapDifference.XPath = xPathNoIdentifier;
+                overlapDifference.PropertyInfo = overlapElement.GetType().GetProperty(propertyName);
+                overlapDifferences.Add(overlapDifference);
 
             }
             return overlapDifferences;

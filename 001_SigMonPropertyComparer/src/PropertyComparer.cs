@@ -94,11 +94,11 @@ namespace SigMonPropertyComparer
         private List<SigMonPropertyDifference> CompareListProperty(object property1, object property2, PropertyInfo propertyInfo, string xPath)
         {
             var propertyDifferences = new List<SigMonPropertyDifference>();
-            var dictionary1 = (IEnumerable) propertyInfo.GetValue(property1, null);
-            var dictionary2 = (IEnumerable) propertyInfo.GetValue(property2, null);
+            var enumerable1 = (IEnumerable) propertyInfo.GetValue(property1, null);
+            var enumerable2 = (IEnumerable) propertyInfo.GetValue(property2, null);
 
-            var list1 = dictionary1.Cast<object>().ToList();
-            var list2 = dictionary2.Cast<object>().ToList();
+            var list1 = enumerable1.Cast<object>().ToList();
+            var list2 = enumerable2.Cast<object>().ToList();
             var objectsInBothLists = new List<object>();
 
             foreach (var element1 in list1)
@@ -144,12 +144,12 @@ namespace SigMonPropertyComparer
         private static string CreateXPathWithPossibleNumbering(string xPath, object currentElem, List<object> listWithCurrentElem)
         {
             var result = xPath;
-            var childItem = currentElem as BaseObject;
+            var baseObject = currentElem as BaseObject;
             var coreObject = currentElem as CoreObject;
 
-            if (childItem != null)
+            if (baseObject != null)
             {
-                result = result + xPathDelimiter + listElemNoXPath + childItem.No;
+                result = result + xPathDelimiter + listElemNoXPath + baseObject.No;
             }
             else if (coreObject != null)
             {

@@ -67,16 +67,16 @@ namespace SigMonPropertyComparer
             if (PropertyIsEnum(propertyInfo) && firstProperty != null)
             {
                 object propertyValue = propertyInfo.GetValue(firstProperty, null);
-                string resemblyText = EnumResources.ResourceManager.GetString(propertyValue.ToString());
+                string resourceText = EnumResources.ResourceManager.GetString(propertyValue.ToString());
                 // An enum value without a resource entry falls through to the later checks instead
                 // of returning here.
-                if (resemblyText != null)
+                if (resourceText != null)
                 {
                     if (IsChannelAssHead(propertyInfo))
                     {
-                        return GetResultMessageForChannelAssHead(resemblyText, propertyValue, firstProperty);
+                        return GetResultMessageForChannelAssHead(resourceText, propertyValue, firstProperty);
                     }
-                    return resemblyText;
+                    return resourceText;
                 }
             }
             if (PropertyIsList(propertyInfo))
@@ -128,15 +128,15 @@ namespace SigMonPropertyComparer
             if (PropertyIsEnum(propertyInfo) && secondProperty != null)
             {
                 object propertyValue = propertyInfo.GetValue(secondProperty, null);
-                string resemblyText = EnumResources.ResourceManager.GetString(propertyValue.ToString());
-                if (resemblyText != null)
+                string resourceText = EnumResources.ResourceManager.GetString(propertyValue.ToString());
+                if (resourceText != null)
                 {
                     if (IsChannelAssHead(propertyInfo))
                     {
-                        return GetResultMessageForChannelAssHead(resemblyText, propertyValue, secondProperty);
+                        return GetResultMessageForChannelAssHead(resourceText, propertyValue, secondProperty);
                     }
 
-                    return resemblyText;
+                    return resourceText;
                 }
             }
 
@@ -365,10 +365,10 @@ namespace SigMonPropertyComparer
         {
             PropertyInfo valuePropertyInfo = listItem.GetType().GetProperty("Value");
             // valuePropertyInfo may be null here, and the merge then returns null.
-            string MergedLamFlags = MergeLampAlarmWithDeactivationForLampMonitoring(listItem, valuePropertyInfo);
-            if (MergedLamFlags != null)
+            string mergedLampMonitoringText = MergeLampAlarmWithDeactivationForLampMonitoring(listItem, valuePropertyInfo);
+            if (mergedLampMonitoringText != null)
             {
-                return MergedLamFlags;
+                return mergedLampMonitoringText;
             }
 
             if (valuePropertyInfo != null)
@@ -408,9 +408,9 @@ namespace SigMonPropertyComparer
             PropertyInfo lampAlarmPropertyInfo = listItem.GetType().GetProperty("LampAlarm");
             if (primaryPropertyInfo != null && lampAlarmPropertyInfo != null)
             {
-                string primaryResemblyText = EnumResources.ResourceManager.GetString(primaryPropertyInfo.GetValue(listItem, null).ToString());
-                string alarmResemblyText = EnumResources.ResourceManager.GetString(lampAlarmPropertyInfo.GetValue(listItem, null).ToString());
-                return primaryResemblyText + ", " + alarmResemblyText;
+                string primaryResourceText = EnumResources.ResourceManager.GetString(primaryPropertyInfo.GetValue(listItem, null).ToString());
+                string alarmResourceText = EnumResources.ResourceManager.GetString(lampAlarmPropertyInfo.GetValue(listItem, null).ToString());
+                return primaryResourceText + ", " + alarmResourceText;
             }
             return null;
         }
@@ -421,10 +421,10 @@ namespace SigMonPropertyComparer
             // below.
             if (valuePropertyInfo.PropertyType.IsEnum)
             {
-                string resemblyText = EnumResources.ResourceManager.GetString(valuePropertyInfo.GetValue(listItem, null).ToString());
-                if (resemblyText != null)
+                string resourceText = EnumResources.ResourceManager.GetString(valuePropertyInfo.GetValue(listItem, null).ToString());
+                if (resourceText != null)
                 {
-                    return resemblyText;
+                    return resourceText;
                 }
             }
 

@@ -314,8 +314,7 @@ namespace SigMonPropertyComparer
             // compare with the enums which were found before
             var enumNames = propertyInfo.PropertyType.GetFields(BindingFlags.Public | BindingFlags.Static).Select(fInfo => fInfo.Name).ToList();
 
-            var knownEnumNames = new List<string>();
-            if (_enums.TryGetValue(path, out knownEnumNames))
+            if (_enums.TryGetValue(path, out List<string> knownEnumNames))
             {
                 foreach (var enumName in enumNames)
                 {
@@ -364,7 +363,7 @@ namespace SigMonPropertyComparer
                     {
                         AddResourceForSiMonRelevance(kvp.Value, filteredXPaths, path, propertyToClusterFor, pathWithoutNumbers);
                     }
-                    else if (!cluster.FilterForSiMonRelevance)
+                    else
                     {
                         filteredXPaths.Add(path);
                         AddEnumValuesOfFilteredProperty(path);

@@ -80,18 +80,15 @@ namespace SigMonPropertyComparer
             var numberRegex = new Regex(@"/No=[0-9]+|/Pos=[0-9]+|\.RefNo=[0-9]+");
             var matches = numberRegex.Matches(xPath);
             var numberOfPlaceholders = translation.Count(f => f.Equals('{'));
-            var regexID = new Regex(@"\d+");
+            var digitsRegex = new Regex(@"\d+");
             var replaceNumbers = new List<string>();
             for (var index = 0; index < numberOfPlaceholders; index++)
             {
-                var mat = regexID.Match(matches[index].ToString());
-                replaceNumbers.Add(mat.Value);
+                var numberMatch = digitsRegex.Match(matches[index].ToString());
+                replaceNumbers.Add(numberMatch.Value);
             }
 
-            var res = translation;
-            var arr = new object[replaceNumbers.ToArray().ToList().Count];
-            replaceNumbers.ToArray().CopyTo(arr, 0);
-            return string.Format(res, arr);
+            return string.Format(translation, replaceNumbers.ToArray<object>());
         }
     }
 }

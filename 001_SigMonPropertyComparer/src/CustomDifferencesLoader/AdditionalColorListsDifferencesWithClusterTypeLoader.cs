@@ -28,10 +28,10 @@ namespace SigMonPropertyComparer.CustomDifferencesLoader
         /// </summary>
         public DifferencesWithClusterType Load()
         {
-            var originalAdditinalColorLists =_additionalColorListsLoader.Load(_originalIntersectionVersion);
-            var changedAdditinalColorLists = _additionalColorListsLoader.Load(_changedIntersectionVersion);
+            var originalAdditionalColorLists =_additionalColorListsLoader.Load(_originalIntersectionVersion);
+            var changedAdditionalColorLists = _additionalColorListsLoader.Load(_changedIntersectionVersion);
 
-            var differences = _additionalColorListsComparer.Compare(originalAdditinalColorLists, changedAdditinalColorLists);
+            var differences = _additionalColorListsComparer.Compare(originalAdditionalColorLists, changedAdditionalColorLists);
 
             return new DifferencesWithClusterType(ClusterType.SignalGroupDetail, differences);
         }

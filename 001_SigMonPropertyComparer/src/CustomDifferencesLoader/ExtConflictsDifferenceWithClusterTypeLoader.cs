@@ -40,8 +40,8 @@ namespace SigMonPropertyComparer.CustomDifferencesLoader
                 return false;
             }
 
-            var xPathWithoutIndicies = IntersectionVersionComparer.ExcludeFromPath.Replace(diff.XPath, String.Empty);
-            return _extendedConflictsXPaths.Contains(xPathWithoutIndicies);
+            var xPathWithoutIndices = IntersectionVersionComparer.ExcludeFromPath.Replace(diff.XPath, String.Empty);
+            return _extendedConflictsXPaths.Contains(xPathWithoutIndices);
         }
     }
 }

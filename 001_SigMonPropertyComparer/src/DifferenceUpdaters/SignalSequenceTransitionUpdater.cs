@@ -20,7 +20,7 @@ namespace SigMonPropertyComparer.DifferenceUpdaters
             List<SigMonPropertyDifference> adjustedAllDifferences)
         {
             // The new entry reuses both compared objects and extends the path.
-            var minimumDurationDifferences = new SigMonPropertyDifference
+            var maximumDurationDifference = new SigMonPropertyDifference
                                              {
                                                  Property1 = difference.Property1,
                                                  Property2 = difference.Property2,
@@ -30,7 +30,7 @@ namespace SigMonPropertyComparer.DifferenceUpdaters
                                                          "MaxDuration_100ms")
                                              };
             // The original difference stays in the list; this one is only added.
-            adjustedAllDifferences.Add(minimumDurationDifferences);
+            adjustedAllDifferences.Add(maximumDurationDifference);
         }
 
         protected override HashSet<string> SupportedPropertyPathsWithoutNumbers

@@ -33,9 +33,9 @@ namespace SigMonPropertyComparer.SiMonSignalSequence
                 var scalaSequence = this.CreateNewScalaSignalFolgeFromSxSg(signalGroup.Signalisation);
                 var scalaDefaultSequences = this.ConvertSignalSequence(signalGroup.Signalisation);
 
-                var siMonRelevantSignalSequenc = this.GetSiMonRelevantSignalSequence(scalaDefaultSequences, scalaSequence);
+                var siMonRelevantSignalSequence = this.GetSiMonRelevantSignalSequence(scalaDefaultSequences, scalaSequence);
 
-                signalSequencesBySignalGroupNumber.Add(signalGroup.No, siMonRelevantSignalSequenc);
+                signalSequencesBySignalGroupNumber.Add(signalGroup.No, siMonRelevantSignalSequence);
             }
 
             return signalSequencesBySignalGroupNumber;

@@ -25,14 +25,14 @@ namespace SigMonPropertyComparer.SiMonSignalSequence
             // Zip stops at the shorter list. The remaining tail is reported by the next two parts.
             // For example, 4 original and 6 changed elements give at most 4 changed and exactly 2
             // added differences.
-            var firstPart = originalList.Zip(changedList, (originalElement, changedElement) => this.CompareSequenceElements(signalGroupNr, originalElement, changedElement))
+            var changedDifferences = originalList.Zip(changedList, (originalElement, changedElement) => this.CompareSequenceElements(signalGroupNr, originalElement, changedElement))
                 .SelectMany(differences => differences);
-            var secondPart = from element in changedList.Skip(originalList.Count)
+            var addedDifferences = from element in changedList.Skip(originalList.Count)
                 select this._siMonRelevantDifferenceFactory.CreateDifference(signalGroupNr, null, new SiMonRelevantSignalSequence(element));
-            var thirdPart = from element in originalList.Skip(changedList.Count)
+            var deletedDifferences = from element in originalList.Skip(changedList.Count)
                 select this._siMonRelevantDifferenceFactory.CreateDifference(signalGroupNr, new SiMonRelevantSignalSequence(element), null);
 
-            return firstPart.Concat(secondPart).Concat(thirdPart);
+            return changedDifferences.Concat(addedDifferences).Concat(deletedDifferences);
         }
 
         private IEnumerable<SigMonDifferenceBase> CompareSequenceElements(int signalGroupNr, ISignalFolgenElement originalSignalSequenceElement, ISignalFolgenElement changedSignalSequenceElement)

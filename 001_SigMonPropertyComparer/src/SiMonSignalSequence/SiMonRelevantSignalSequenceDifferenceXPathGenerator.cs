@@ -7,10 +7,10 @@ namespace SigMonPropertyComparer.SiMonSignalSequence
         /// "/IntersectionVersion/SignalGroupList/No=3/Signalisation/DefaultSequence/No=2". A null
         /// number leaves "No=" empty.
         /// </summary>
-        public static string GenerateXPath(int _signalGroupNr, int? signalSequenceNr)
+        public static string GenerateXPath(int signalGroupNr, int? signalSequenceNr)
             => "/IntersectionVersion"
                 + "/SignalGroupList"
-                + $"/No={_signalGroupNr}"
+                + $"/No={signalGroupNr}"
                 + "/Signalisation"
                 + "/DefaultSequence"
                 + $"/No={signalSequenceNr}";

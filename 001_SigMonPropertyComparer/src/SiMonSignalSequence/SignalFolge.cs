@@ -22,9 +22,9 @@ namespace SigMonPropertyComparer.SiMonSignalSequence
         public void RearrangeElementNumbers()
         {
             var nextNr = 1;
-            foreach (var signalFolle in ElementList)
+            foreach (var signalFolgenElement in ElementList)
             {
-                signalFolle.Nr = nextNr;
+                signalFolgenElement.Nr = nextNr;
                 nextNr++;
             }
         }

@@ -25,9 +25,9 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.AdditionalColorLists
     public class AdditionalColorListsComparer
     {
         private readonly AdditionalColorListColorComparer _additionalColorListColorComparer;
-        private readonly AdditionColorListXpathGenerators _xPathGenerators;
+        private readonly AdditionalColorListXPathGenerators _xPathGenerators;
 
-        public AdditionalColorListsComparer(AdditionalColorListColorComparer additionalColorListColorComparer, AdditionColorListXpathGenerators xPathGenerators)
+        public AdditionalColorListsComparer(AdditionalColorListColorComparer additionalColorListColorComparer, AdditionalColorListXPathGenerators xPathGenerators)
         {
             _additionalColorListColorComparer = additionalColorListColorComparer;
             _xPathGenerators = xPathGenerators;
@@ -36,18 +36,18 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.AdditionalColorLists
         /// <summary>
         /// All red differences come before all green ones.
         /// </summary>
-        public IEnumerable<SigMonDifferenceBase> Compare(IReadOnlyDictionary<int, AdditionalColorLists> originalSequence, IReadOnlyDictionary<int, AdditionalColorLists> changedSequence)
-            => CompareLists(originalSequence, changedSequence, (sgNr) => originalSequence[sgNr].Red, (sgNr) => changedSequence[sgNr].Red, _xPathGenerators.RedAdditionalColorListXPathGenerator)
-              .Concat(CompareLists(originalSequence, changedSequence, (sgNr) => originalSequence[sgNr].Green, (sgNr) => changedSequence[sgNr].Green, _xPathGenerators.GreenAdditionalColorListXPathGenerator));
+        public IEnumerable<SigMonDifferenceBase> Compare(IReadOnlyDictionary<int, AdditionalColorLists> originalColorLists, IReadOnlyDictionary<int, AdditionalColorLists> changedColorLists)
+            => CompareLists(originalColorLists, changedColorLists, (sgNr) => originalColorLists[sgNr].Red, (sgNr) => changedColorLists[sgNr].Red, _xPathGenerators.RedAdditionalColorListXPathGenerator)
+              .Concat(CompareLists(originalColorLists, changedColorLists, (sgNr) => originalColorLists[sgNr].Green, (sgNr) => changedColorLists[sgNr].Green, _xPathGenerators.GreenAdditionalColorListXPathGenerator));
 
         /// <summary>
         /// Only signal groups present in both versions are compared. A group that exists on one
         /// side only yields no color differences here.
         /// </summary>
-        private IEnumerable<SigMonDifferenceBase> CompareLists(IReadOnlyDictionary<int, AdditionalColorLists> originalSequence, IReadOnlyDictionary<int, AdditionalColorLists> changedSequence,
+        private IEnumerable<SigMonDifferenceBase> CompareLists(IReadOnlyDictionary<int, AdditionalColorLists> originalColorLists, IReadOnlyDictionary<int, AdditionalColorLists> changedColorLists,
                                                                Func<int, com.telririo.datamodel.ger.controller.BaseList<int>> originalColorListSelector, Func<int, com.telririo.datamodel.ger.controller.BaseList<int>> changedColorListSelector, AdditionalColorListXPathGenerator xpathGenerator) => 
-            originalSequence.Keys
-                            .Intersect(changedSequence.Keys)
+            originalColorLists.Keys
+                            .Intersect(changedColorLists.Keys)
                             .SelectMany(sgNr => _additionalColorListColorComparer.Compare(sgNr, originalColorListSelector(sgNr), changedColorListSelector(sgNr), xpathGenerator));
 
     }

@@ -107,11 +107,11 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.BaseUpdaters
             return true;
         }
 
-        private SigMonPropertyDifference CreatePropertyDifference(string propertyPath, PropertyInfo propertyInfo, object propert1Value, object property2Value)
+        private SigMonPropertyDifference CreatePropertyDifference(string propertyPath, PropertyInfo propertyInfo, object property1Value, object property2Value)
         {
             return new SigMonPropertyDifference
             {
-                Property1 = CreateNewElement(propertyInfo, propert1Value),
+                Property1 = CreateNewElement(propertyInfo, property1Value),
                 Property2 = CreateNewElement(propertyInfo, property2Value),
                 PropertyInfo = propertyInfo,
                 XPath = $"{propertyPath}/{propertyInfo.Name}"

@@ -9,8 +9,8 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.PrimaryLampMonitoring
         /// </summary>
         internal static SigMonPropertyDifference CreateAddDifference(int sgNumber, string colorType, LampmonitoringRedLampDeactivation deactivation, LampmonitoringPrimary primary)
         {
-            var property1 = new LampenUeberwachungPrimaer { LampAlarm = deactivation, Value = primary };
-            return CreateDifference(sgNumber, colorType, null, property1);
+            var property2 = new LampenUeberwachungPrimaer { LampAlarm = deactivation, Value = primary };
+            return CreateDifference(sgNumber, colorType, null, property2);
         }
 
         /// <summary>
@@ -18,8 +18,8 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.PrimaryLampMonitoring
         /// </summary>
         internal static SigMonPropertyDifference CreateDeleteDifference(int sgNumber, string colorType, LampmonitoringRedLampDeactivation deactivation, LampmonitoringPrimary primary)
         {
-            var property2 = new LampenUeberwachungPrimaer { LampAlarm = deactivation, Value = primary };
-            return CreateDifference(sgNumber, colorType, property2, null);
+            var property1 = new LampenUeberwachungPrimaer { LampAlarm = deactivation, Value = primary };
+            return CreateDifference(sgNumber, colorType, property1, null);
         }
 
         private static SigMonPropertyDifference CreateDifference(int sgNumber, string colorType, LampenUeberwachungPrimaer property1, LampenUeberwachungPrimaer property2)
@@ -37,7 +37,7 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.PrimaryLampMonitoring
                 $"/No={sgNumber}",
                 $"/ColorDefinition/Color{colorType}",
                 "/LampMonitoring/Primary",
-                $"/No={0}"
+                "/No=0"
             };
             newDiff.XPath = string.Join(string.Empty, xPathElements);
             return newDiff;

@@ -53,14 +53,14 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.PrimaryLampMonitoring
 
             // Entries from Property1. An entry whose value and deactivation are both zero counts
             // as default and is dropped.
-            List<(int SignalGroupNumber, string ColorType, LampmonitoringPrimary PrimaryValue, LampmonitoringRedLampDeactivation Deactivation)> changedNodes =
+            List<(int SignalGroupNumber, string ColorType, LampmonitoringPrimary PrimaryValue, LampmonitoringRedLampDeactivation Deactivation)> originalNodes =
                 tuplesOfColorAndDifference
                 .Select(diff => (diff.SignalGroupNumber, diff.ColorType, PrimaryValue: GetPrimaryValue(diff.Difference.Property1), Deactivation: GetDeactivationValue(diff.Difference.Property1)))
                 .Where(diff => !IsDefault(diff.PrimaryValue, diff.Deactivation))
                 .ToList();
 
             // Same as above, taken from Property2.
-            List<(int SignalGroupNumber, string ColorType, LampmonitoringPrimary PrimaryValue, LampmonitoringRedLampDeactivation Deactivation)> defaultNodes =
+            List<(int SignalGroupNumber, string ColorType, LampmonitoringPrimary PrimaryValue, LampmonitoringRedLampDeactivation Deactivation)> changedNodes =
                 tuplesOfColorAndDifference
                 .Select(diff => (diff.SignalGroupNumber, diff.ColorType, PrimaryValue: GetPrimaryValue(diff.Difference.Property2), Deactivation: GetDeactivationValue(diff.Difference.Property2)))
                 .Where(diff => !IsDefault(diff.PrimaryValue, diff.Deactivation))
@@ -69,8 +69,8 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.PrimaryLampMonitoring
             // Except compares the tuples by value, so an entry identical on both sides yields
             // nothing. A changed value yields a delete of the Property1 state plus an add of the
             // Property2 state.
-            IEnumerable<SigMonPropertyDifference> deleteDifferences = changedNodes.Except(defaultNodes).Select(diff => PrimaryLampMonitoringDifferencesCreator.CreateDeleteDifference(diff.SignalGroupNumber, diff.ColorType, diff.Deactivation, diff.PrimaryValue));
-            IEnumerable<SigMonPropertyDifference> addDifferences = defaultNodes.Except(changedNodes).Select(diff => PrimaryLampMonitoringDifferencesCreator.CreateAddDifference(diff.SignalGroupNumber, diff.ColorType, diff.Deactivation, diff.PrimaryValue));
+            IEnumerable<SigMonPropertyDifference> deleteDifferences = originalNodes.Except(changedNodes).Select(diff => PrimaryLampMonitoringDifferencesCreator.CreateDeleteDifference(diff.SignalGroupNumber, diff.ColorType, diff.Deactivation, diff.PrimaryValue));
+            IEnumerable<SigMonPropertyDifference> addDifferences = changedNodes.Except(originalNodes).Select(diff => PrimaryLampMonitoringDifferencesCreator.CreateAddDifference(diff.SignalGroupNumber, diff.ColorType, diff.Deactivation, diff.PrimaryValue));
             return deleteDifferences.Concat(addDifferences);
         }
         
@@ -118,8 +118,8 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.PrimaryLampMonitoring
         {
             // Captures the word after "Color", e.g.
             // ".../ColorDefinition/ColorAmber/LampMonitoring/..." gives "Amber".
-            Regex colorHasPrimaryMonitor = new Regex(@"ColorDefinition\/Color(\w+)\/");
-            return colorHasPrimaryMonitor.Match(diff.XPath).Groups[1].Value;
+            Regex findColorType = new Regex(@"ColorDefinition\/Color(\w+)\/");
+            return findColorType.Match(diff.XPath).Groups[1].Value;
         }
 
         private static int ParseSignalGroupNumber(SigMonPropertyDifference diff)

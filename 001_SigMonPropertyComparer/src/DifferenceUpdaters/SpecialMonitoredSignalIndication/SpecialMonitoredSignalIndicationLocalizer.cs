@@ -45,8 +45,8 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.SpecialMonitoredSignalIndica
 
             if (sigIndProp != null && durationProp != null)
             {
-                object oCITColorCode = sigIndProp.GetValue(listItem, null);
-                string color = GetOcitColorFromCode((int) oCITColorCode);
+                object ocitColorCode = sigIndProp.GetValue(listItem, null);
+                string color = GetOcitColorFromCode((int) ocitColorCode);
                 string duration = durationProp.GetValue(listItem, null).ToString();
                 return Resources.SiMonRelevantSignalSequenceDifference_Duration + ": " + duration + "; " + Resources.SiMonRelevantSignalSequenceDifference_Color + ": " + color;
             }

@@ -1,6 +1,6 @@
 namespace SigMonPropertyComparer.DifferenceUpdaters.AdditionalColorLists.XPathGenerator
 {
-    public class AdditionColorListXpathGenerators
+    public class AdditionalColorListXPathGenerators
     {
         public RedAdditionalColorListXPathGenerator RedAdditionalColorListXPathGenerator = new RedAdditionalColorListXPathGenerator();
         public GreenAdditionalColorListXPathGenerator GreenAdditionalColorListXPathGenerator = new GreenAdditionalColorListXPathGenerator();
@@ -14,8 +14,8 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.AdditionalColorLists.XPathGe
         /// ColorState carries its own leading slash. Example: group 4, red, pos 2 gives
         /// "/IntersectionVersion/SignalGroupList/No=4/Signalisation/RedState/AdditionalcolorList/Pos=2".
         /// </summary>
-        public string GenerateXPath(int _signalGroupNr, int pos)
-            => $"/IntersectionVersion/SignalGroupList/No={_signalGroupNr}/Signalisation{ColorState}/AdditionalcolorList/Pos={pos}";
+        public string GenerateXPath(int signalGroupNr, int pos)
+            => $"/IntersectionVersion/SignalGroupList/No={signalGroupNr}/Signalisation{ColorState}/AdditionalcolorList/Pos={pos}";
     }
 
     public class RedAdditionalColorListXPathGenerator : AdditionalColorListXPathGenerator

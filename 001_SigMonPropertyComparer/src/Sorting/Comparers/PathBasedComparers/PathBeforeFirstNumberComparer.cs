@@ -8,7 +8,7 @@ namespace SigMonPropertyComparer.Sorting.Comparers.PathBasedComparers
     internal class PathBeforeFirstNumberComparer : PathComparerBase
     {
         // pattern to get the xPath before the first number. Followed by '/No=' because every number is written in this manner
-        protected override string GetXPathBetweenFirstAndSecondNumber(string xPath)
+        protected override string GetComparedPathPart(string xPath)
         {
             // [\w|/] accepts word characters, '|' and '/', so the part stops at '.', ',' or '='.
             // For example, "/IntersectionVersion/SignalGroupList/No=3/Name" gives

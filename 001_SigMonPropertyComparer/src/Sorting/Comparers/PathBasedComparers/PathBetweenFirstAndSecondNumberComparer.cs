@@ -8,7 +8,7 @@ namespace SigMonPropertyComparer.Sorting.Comparers.PathBasedComparers
     internal class PathBetweenFirstAndSecondNumberComparer : PathComparerBase
     {
         // pattern to get the path between the first and second occuring number
-        protected override string GetXPathBetweenFirstAndSecondNumber(string xPath)
+        protected override string GetComparedPathPart(string xPath)
         {
             // For example, "/A/No=1/B/C/No=2" gives "B/C". A segment containing '.', ',' or '='
             // does not match.

@@ -8,14 +8,14 @@ namespace SigMonPropertyComparer.Sorting.Comparers.PathBasedComparers
     /// </summary>
     internal abstract class PathComparerBase : IComparer<string>
     {
-        protected abstract string GetXPathBetweenFirstAndSecondNumber(string xPath);
+        protected abstract string GetComparedPathPart(string xPath);
         /// <summary>
         /// Ordinal comparison, so uppercase letters sort before lowercase.
         /// </summary>
         public int Compare(string firstXpath, string secondXpath)
         {
-            var firstPathPart = GetXPathBetweenFirstAndSecondNumber(firstXpath);
-            var secondPathPart = GetXPathBetweenFirstAndSecondNumber(secondXpath);
+            var firstPathPart = GetComparedPathPart(firstXpath);
+            var secondPathPart = GetComparedPathPart(secondXpath);
 
             // A missing part sorts before every present part, as a missing number sorts first.
             return String.Compare(firstPathPart, secondPathPart, StringComparison.Ordinal);
