@@ -107,9 +107,9 @@ namespace com.telririo.datamodel.ger.controller
         /// </summary>
         public override object DeepCopy()
         {
-            var realType = new AbstractProgram();
-            DeepCopy(this, realType);
-            return realType;
+            var copy = new AbstractProgram();
+            DeepCopy(this, copy);
+            return copy;
         }
     }
 }

@@ -154,9 +154,9 @@ namespace com.telririo.datamodel.ger.controller
 
         public override object DeepCopy()
         {
-            var realType = new ActDeactProgram();
-            DeepCopy(this, realType);
-            return realType;
+            var copy = new ActDeactProgram();
+            DeepCopy(this, copy);
+            return copy;
         }
     }
 }

@@ -42,9 +42,9 @@ namespace com.telririo.datamodel.ger.controller
         /// </summary>
         public override object DeepCopy()
         {
-            var realType = new ActivationRoutine();
-            DeepCopy(this, realType);
-            return realType;
+            var copy = new ActivationRoutine();
+            DeepCopy(this, copy);
+            return copy;
         }
     }
 }

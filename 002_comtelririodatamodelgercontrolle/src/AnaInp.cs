@@ -62,9 +62,9 @@ namespace com.telririo.datamodel.ger.controller
 
         public override object DeepCopy()
         {
-            var realType = new AnaInp();
-            DeepCopy(this, realType);
-            return realType;
+            var copy = new AnaInp();
+            DeepCopy(this, copy);
+            return copy;
         }
     }
 }

@@ -55,9 +55,9 @@ namespace com.telririo.datamodel.ger.controller
 
         public virtual object DeepCopy()
         {
-            var realType = new ArrowsSymbol();
-            DeepCopy(this, realType);
-            return realType;
+            var copy = new ArrowsSymbol();
+            DeepCopy(this, copy);
+            return copy;
         }
     }
 }

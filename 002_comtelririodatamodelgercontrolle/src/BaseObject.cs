@@ -92,9 +92,9 @@ namespace com.telririo.datamodel.ger.controller
         /// </summary>
         public override object DeepCopy()
         {
-            var realType = new BaseObject();
-            DeepCopy(this, realType);
-            return realType;
+            var copy = new BaseObject();
+            DeepCopy(this, copy);
+            return copy;
         }
     }
 }

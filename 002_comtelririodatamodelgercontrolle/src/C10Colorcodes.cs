@@ -68,15 +68,15 @@ namespace com.telririo.datamodel.ger.controller
 		
 		public static int AsOCITCode(int kammerOben, int kammerMitte, int kammerUnten)
 		{
-			int value_Renamed = 0;
-			value_Renamed = value_Renamed + (toOcit(kammerUnten) << 4);
-			value_Renamed = value_Renamed + (toOcit(kammerMitte) << 2);
-			value_Renamed = value_Renamed + toOcit(kammerOben);
+			int ocitCode = 0;
+			ocitCode = ocitCode + (toOcit(kammerUnten) << 4);
+			ocitCode = ocitCode + (toOcit(kammerMitte) << 2);
+			ocitCode = ocitCode + toOcit(kammerOben);
 			
 			if ((kammerOben & 0x01) != 0 | (kammerMitte & 0x01) != 0 | (kammerUnten & 0x01) != 0)
-				value_Renamed = value_Renamed + 64;
+				ocitCode = ocitCode + 64;
 			
-			return value_Renamed;
+			return ocitCode;
 		}
 		
 		private static int toOcit(int kammer)

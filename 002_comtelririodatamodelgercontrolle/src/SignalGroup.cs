@@ -8,8 +8,8 @@ namespace com.telririo.datamodel.ger.controller
     /// </summary>
     [System.Serializable]
     [SiMonRelevanceTypeAttribute("SiMonRelevance.No", SiMonRelevanceType.SiMonPosition_4)]
-    [XmlRoot(Namespace = "http://signalmodel.example/datamodel/ger/controller", IsNullable = true)]
-    [XmlType(Namespace = "http://signalmodel.example/datamodel/ger/controller")]
+    [XmlRoot(Namespace = "http://telririo.com/datamodel/ger/controller", IsNullable = true)]
+    [XmlType(Namespace = "http://telririo.com/datamodel/ger/controller")]
 	public class SignalGroup : BaseObject, ICloneable
 	{
         /// <summary>

@@ -7,8 +7,8 @@ namespace com.telririo.datamodel.ger.controller
     /// AutoGen - Project configuration
     /// </summary>
     [System.Serializable]
-    [XmlRoot(Namespace = "http://signalmodel.example/datamodel/ger/controller", IsNullable = true)]
-    [XmlType(Namespace = "http://signalmodel.example/datamodel/ger/controller")]
+    [XmlRoot(Namespace = "http://telririo.com/datamodel/ger/controller", IsNullable = true)]
+    [XmlType(Namespace = "http://telririo.com/datamodel/ger/controller")]
 	public class SignalisationType : ICloneable
 	{
         /// <summary>

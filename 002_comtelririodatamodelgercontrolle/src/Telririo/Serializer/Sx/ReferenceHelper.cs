@@ -19,16 +19,16 @@ namespace Telririo.Serializer.Sx
         /// </summary>
         public static void FixReferencesNumbers(object intersection)
         {
-            var i = intersection as IntersectionVersion;
-            if (i != null)
+            var intersectionVersion = intersection as IntersectionVersion;
+            if (intersectionVersion != null)
             {
-                FixSignalGroup(i.SignalGroupList.ToList());
-                FixSignalProgramm(i.SignalprogramList.ToList());
-                FixStageParameter(i.StageParameter);
+                FixSignalGroup(intersectionVersion.SignalGroupList.ToList());
+                FixSignalProgram(intersectionVersion.SignalprogramList.ToList());
+                FixStageParameter(intersectionVersion.StageParameter);
             }
         }
 
-        private static void FixSignalProgramm(List<SignalProgram> lstSignalPrograms)
+        private static void FixSignalProgram(List<SignalProgram> lstSignalPrograms)
         {
             foreach (var item in lstSignalPrograms)
             {
@@ -76,9 +76,9 @@ namespace Telririo.Serializer.Sx
         /// Signalisation must be non-null for every signal group. Null entries inside the lists are
         /// skipped.
         /// </summary>
-        private static void FixSignalGroup(List<SignalGroup> lstSignlaGroups)
+        private static void FixSignalGroup(List<SignalGroup> lstSignalGroups)
         {
-            foreach (var item in lstSignlaGroups)
+            foreach (var item in lstSignalGroups)
             {
                 FixSignalGroupList(item, item.Signalisation.MinGreenList);
                 FixSignalGroupList(item, item.Signalisation.MinRedList);
@@ -133,8 +133,8 @@ namespace Telririo.Serializer.Sx
         /// </summary>
         private static int RegenerateNumber(int sgNumber, int actualNumber)
         {
-            var lastTwoDigets = actualNumber % 100;
-            return sgNumber * 100 + lastTwoDigets;
+            var lastTwoDigits = actualNumber % 100;
+            return sgNumber * 100 + lastTwoDigits;
         }
         #endregion
 

@@ -62,8 +62,7 @@ namespace Telririo.Serializer.Sx
                     }
                     else
                     {
-                        var pi = type.GetProperty(property.Name);
-                        ObjectReference value = (ObjectReference) pi.GetValue(obj, null);
+                        var value = (ObjectReference) property.GetValue(obj, null);
                         if (value != null)
                         {
                             var path = (string)type.GetField(property.Name + "Path", BindingFlags.Static | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(null);

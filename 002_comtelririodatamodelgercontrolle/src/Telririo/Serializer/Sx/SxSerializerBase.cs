@@ -39,7 +39,7 @@ namespace Telririo.Serializer.Sx
         public IntersectionVersion Read(string path)
         {
             var iv = (IntersectionVersion)_xmlSerializer.Read(typeof(IntersectionVersion), path);
-            PostProcessVV(iv);
+            PostProcessIntersectionVersion(iv);
             return iv;
         }
 
@@ -47,11 +47,11 @@ namespace Telririo.Serializer.Sx
         public IntersectionVersion Read(MemoryStream stream)
         {
             var iv = _xmlSerializer.ReadStream<IntersectionVersion>(stream);
-            PostProcessVV(iv);
+            PostProcessIntersectionVersion(iv);
             return iv;
         }
 
-        private void PostProcessVV(IntersectionVersion iv)
+        private void PostProcessIntersectionVersion(IntersectionVersion iv)
         {
             // Root is static, so the model read most recently replaces any earlier one, whichever
             // serializer instance read it.
@@ -75,18 +75,17 @@ namespace Telririo.Serializer.Sx
         /// <param name="xmlData"> xml file as a byte array</param>
         public ValidationResult XmlIsSchemaConform(byte[] xmlData)
         {
-            var sxModelSchema = GetFileContentsAsMemorystream(_sxModelSchema);
-            var schemaEnums = GetFileContentsAsMemorystream(_sxModelEnumsSchema);
+            var sxModelSchema = GetFileContentsAsByteArray(_sxModelSchema);
+            var schemaEnums = GetFileContentsAsByteArray(_sxModelEnumsSchema);
 
             // Both schemas are encoded again on every call. The enum schema is passed first.
             var schema = new Schema(schemaEnums, sxModelSchema);
             return schema.Validate(xmlData);
         }
 
-        private byte[] GetFileContentsAsMemorystream(string fileContentsAsString)
+        private byte[] GetFileContentsAsByteArray(string fileContentsAsString)
         {
-            var fileAsByteArray = System.Text.Encoding.UTF8.GetBytes(fileContentsAsString);
-            return fileAsByteArray;
+            return System.Text.Encoding.UTF8.GetBytes(fileContentsAsString);
         }
 
         public byte[] ObjectToByteArray(IntersectionVersion obj)
