@@ -270,8 +270,7 @@ namespace Costura
         /// </summary>
         public static void Attach()
         {
-            AppDomain currentDomain = AppDomain.CurrentDomain;
-            var domain = currentDomain;
+            var domain = AppDomain.CurrentDomain;
             if (resolveHandler == null)
             {
                 resolveHandler = new ResolveEventHandler(OnAssemblyResolve);
