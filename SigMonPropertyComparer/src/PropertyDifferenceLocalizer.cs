@@ -72,9 +72,9 @@ namespace SigMonPropertyComparer
                 // of returning here.
                 if (resourceText != null)
                 {
-                    if (IsChannelAssHead(propertyInfo))
+                    if (IsChannelAssignmentHead(propertyInfo))
                     {
-                        return GetResultMessageForChannelAssHead(resourceText, propertyValue, firstProperty);
+                        return GetResultMessageForChannelAssignmentHead(resourceText, propertyValue, firstProperty);
                     }
                     return resourceText;
                 }
@@ -131,9 +131,9 @@ namespace SigMonPropertyComparer
                 string resourceText = EnumResources.ResourceManager.GetString(propertyValue.ToString());
                 if (resourceText != null)
                 {
-                    if (IsChannelAssHead(propertyInfo))
+                    if (IsChannelAssignmentHead(propertyInfo))
                     {
-                        return GetResultMessageForChannelAssHead(resourceText, propertyValue, secondProperty);
+                        return GetResultMessageForChannelAssignmentHead(resourceText, propertyValue, secondProperty);
                     }
 
                     return resourceText;
@@ -538,12 +538,12 @@ namespace SigMonPropertyComparer
             return string.Format("{0}: {1}", Resources.SigMonPropertyDifference_Name, value);
         }
 
-        private static bool IsChannelAssHead(PropertyInfo propertyInfo)
+        private static bool IsChannelAssignmentHead(PropertyInfo propertyInfo)
         {
             return propertyInfo.Name.Equals("SigHeadCh");
         }
 
-        private static string GetResultMessageForChannelAssHead(string enumText, object enumValue, object property)
+        private static string GetResultMessageForChannelAssignmentHead(string enumText, object enumValue, object property)
         {
             ChannelProp channelProp = property as ChannelProp;
             // Empty enum text gives empty output even when a channel exists.

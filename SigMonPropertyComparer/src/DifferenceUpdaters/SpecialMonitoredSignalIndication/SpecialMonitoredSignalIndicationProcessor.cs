@@ -158,22 +158,22 @@ namespace SigMonPropertyComparer.DifferenceUpdaters.SpecialMonitoredSignalIndica
         /// <param name="greenRedListNumber">Reference green/red list Number</param>
         protected SignalSequenceMinTimeElement GetSignalSequenceMinTimeElement(IntersectionVersion intersection, string xPath, int sgNumber, int greenRedListNumber)
         {
-            SignalSequenceMinTime changedElement = null;
+            SignalSequenceMinTime signalSequenceMinTime = null;
 
             // If a path held both list names, the red list lookup would run last and win.
             if (xPath.Contains("/MinGreenList"))
             {
-                changedElement = intersection.SignalGroupList.FirstOrDefault(sg => sg.No == sgNumber)?.Signalisation?.MinGreenList?.FirstOrDefault(el => el.No == greenRedListNumber);
+                signalSequenceMinTime = intersection.SignalGroupList.FirstOrDefault(sg => sg.No == sgNumber)?.Signalisation?.MinGreenList?.FirstOrDefault(el => el.No == greenRedListNumber);
             }
 
             if (xPath.Contains("/MinRedList"))
             {
-                changedElement = intersection.SignalGroupList.FirstOrDefault(sg => sg.No == sgNumber)?.Signalisation?.MinRedList?.FirstOrDefault(el => el.No == greenRedListNumber);
+                signalSequenceMinTime = intersection.SignalGroupList.FirstOrDefault(sg => sg.No == sgNumber)?.Signalisation?.MinRedList?.FirstOrDefault(el => el.No == greenRedListNumber);
             }
 
             // With no reference, refNo is null and the lookup returns null.
-            int? refNo = changedElement?.SpecialMonitoredSignalIndicationRef?.RefNo;
-            return changedElement?.ElementList.FirstOrDefault(item => item.No == refNo);
+            int? refNo = signalSequenceMinTime?.SpecialMonitoredSignalIndicationRef?.RefNo;
+            return signalSequenceMinTime?.ElementList.FirstOrDefault(item => item.No == refNo);
         }
 
         private int ParseGreenRedListNumber(string xPath, string listName)
