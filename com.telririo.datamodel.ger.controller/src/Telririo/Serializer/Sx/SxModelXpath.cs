@@ -42,6 +42,7 @@ namespace Telririo.Serializer.Sx
 
                 if (ObjectHasField(fields, property.Name + "Path"))
                 {
+                    var path = (string) fields.First(field => field.Name == property.Name + "Path").GetValue(null);
                     if (propertyType.IsGenericType)
                     {
                         var genericType = propertyType.GetGenericTypeDefinition();
@@ -55,7 +56,6 @@ namespace Telririo.Serializer.Sx
                             // Every element must be an ObjectReference, or the cast throws.
                             foreach (ObjectReference innerObject in innerObjects)
                             {
-                                var path = (string) type.GetField(property.Name + "Path", BindingFlags.Static | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(null);
                                 AssignPathToReference(innerObject, path);
                             }
                         }
@@ -65,7 +65,6 @@ namespace Telririo.Serializer.Sx
                         var value = (ObjectReference) property.GetValue(obj, null);
                         if (value != null)
                         {
-                            var path = (string)type.GetField(property.Name + "Path", BindingFlags.Static | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(null);
                             AssignPathToReference(value, path);
                         }
                     }
